@@ -10,8 +10,1208 @@
 
 namespace WhisperUI.Platform_XamlTypeInfo
 {
+    /// <summary>
+    /// Main class for providing metadata for the app or library
+    /// </summary>
+    public sealed class XamlMetaDataProvider : global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider
+    {
+        private global::WhisperUI.Platform_XamlTypeInfo.XamlTypeInfoProvider _provider = null;
+
+        private global::WhisperUI.Platform_XamlTypeInfo.XamlTypeInfoProvider Provider
+        {
+            get
+            {
+                if (_provider == null)
+                {
+                    _provider = new global::WhisperUI.Platform_XamlTypeInfo.XamlTypeInfoProvider();
+                }
+                return _provider;
+            }
+        }
+
+        /// <summary>
+        /// GetXamlType(Type)
+        /// </summary>
+        public global::Microsoft.UI.Xaml.Markup.IXamlType GetXamlType(global::System.Type type)
+        {
+            return Provider.GetXamlTypeByType(type);
+        }
+
+        /// <summary>
+        /// GetXamlType(String)
+        /// </summary>
+        public global::Microsoft.UI.Xaml.Markup.IXamlType GetXamlType(string fullName)
+        {
+            return Provider.GetXamlTypeByName(fullName);
+        }
+
+        /// <summary>
+        /// GetXmlnsDefinitions()
+        /// </summary>
+        public global::Microsoft.UI.Xaml.Markup.XmlnsDefinition[] GetXmlnsDefinitions()
+        {
+            return new global::Microsoft.UI.Xaml.Markup.XmlnsDefinition[0];
+        }
+    }
+
     partial class XamlTypeInfoProvider
     {
+        public global::Microsoft.UI.Xaml.Markup.IXamlType GetXamlTypeByType(global::System.Type type)
+        {
+            global::Microsoft.UI.Xaml.Markup.IXamlType xamlType;
+            lock (_xamlTypeCacheByType)
+            {
+                if (_xamlTypeCacheByType.TryGetValue(type, out xamlType))
+                {
+                    return xamlType;
+                }
+                int typeIndex = LookupTypeIndexByType(type);
+                if(typeIndex != -1)
+                {
+                    xamlType = CreateXamlType(typeIndex);
+                }
+                if (xamlType != null)
+                {
+                    _xamlTypeCacheByName.Add(xamlType.FullName, xamlType);
+                    _xamlTypeCacheByType.Add(xamlType.UnderlyingType, xamlType);
+                }
+            }
+            return xamlType;
+        }
+
+        public global::Microsoft.UI.Xaml.Markup.IXamlType GetXamlTypeByName(string typeName)
+        {
+            if (global::System.String.IsNullOrEmpty(typeName))
+            {
+                return null;
+            }
+            global::Microsoft.UI.Xaml.Markup.IXamlType xamlType;
+            lock (_xamlTypeCacheByType)
+            {
+                if (_xamlTypeCacheByName.TryGetValue(typeName, out xamlType))
+                {
+                    return xamlType;
+                }
+                int typeIndex = LookupTypeIndexByName(typeName);
+                if(typeIndex != -1)
+                {
+                    xamlType = CreateXamlType(typeIndex);
+                }
+                if (xamlType != null)
+                {
+                    _xamlTypeCacheByName.Add(xamlType.FullName, xamlType);
+                    _xamlTypeCacheByType.Add(xamlType.UnderlyingType, xamlType);
+                }
+            }
+            return xamlType;
+        }
+
+        public global::Microsoft.UI.Xaml.Markup.IXamlMember GetMemberByLongName(string longMemberName)
+        {
+            if (global::System.String.IsNullOrEmpty(longMemberName))
+            {
+                return null;
+            }
+            global::Microsoft.UI.Xaml.Markup.IXamlMember xamlMember;
+            lock (_xamlMembers)
+            {
+                if (_xamlMembers.TryGetValue(longMemberName, out xamlMember))
+                {
+                    return xamlMember;
+                }
+                xamlMember = CreateXamlMember(longMemberName);
+                if (xamlMember != null)
+                {
+                    _xamlMembers.Add(longMemberName, xamlMember);
+                }
+            }
+            return xamlMember;
+        }
+
+        global::System.Collections.Generic.Dictionary<string, global::Microsoft.UI.Xaml.Markup.IXamlType>
+                _xamlTypeCacheByName = new global::System.Collections.Generic.Dictionary<string, global::Microsoft.UI.Xaml.Markup.IXamlType>();
+
+        global::System.Collections.Generic.Dictionary<global::System.Type, global::Microsoft.UI.Xaml.Markup.IXamlType>
+                _xamlTypeCacheByType = new global::System.Collections.Generic.Dictionary<global::System.Type, global::Microsoft.UI.Xaml.Markup.IXamlType>();
+
+        global::System.Collections.Generic.Dictionary<string, global::Microsoft.UI.Xaml.Markup.IXamlMember>
+                _xamlMembers = new global::System.Collections.Generic.Dictionary<string, global::Microsoft.UI.Xaml.Markup.IXamlMember>();
+
+        string[] _typeNameTable = null;
+        global::System.Type[] _typeTable = null;
+
+        private void InitTypeTables()
+        {
+            _typeNameTable = new string[517];
+            _typeNameTable[0] = "Microsoft.UI.Xaml.Controls.XamlControlsResources";
+            _typeNameTable[1] = "Microsoft.UI.Xaml.ResourceDictionary";
+            _typeNameTable[2] = "Boolean";
+            _typeNameTable[3] = "Object";
+            _typeNameTable[4] = "WhisperUI.FuncConverter";
+            _typeNameTable[5] = "Microsoft.UI.Xaml.Controls.Button";
+            _typeNameTable[6] = "Microsoft.UI.Xaml.Controls.AnimatedIcon";
+            _typeNameTable[7] = "Microsoft.UI.Xaml.Controls.IconElement";
+            _typeNameTable[8] = "Microsoft.UI.Xaml.Controls.IAnimatedVisualSource2";
+            _typeNameTable[9] = "Microsoft.UI.Xaml.Controls.IconSource";
+            _typeNameTable[10] = "String";
+            _typeNameTable[11] = "Microsoft.UI.Xaml.DependencyObject";
+            _typeNameTable[12] = "Microsoft.UI.Xaml.Controls.ProgressBar";
+            _typeNameTable[13] = "Microsoft.UI.Xaml.Controls.Primitives.RangeBase";
+            _typeNameTable[14] = "Microsoft.UI.Xaml.Controls.ProgressBarTemplateSettings";
+            _typeNameTable[15] = "Microsoft.UI.Xaml.Controls.SplitButton";
+            _typeNameTable[16] = "Microsoft.UI.Xaml.Controls.ContentControl";
+            _typeNameTable[17] = "System.Windows.Input.ICommand";
+            _typeNameTable[18] = "Microsoft.UI.Xaml.Controls.Primitives.FlyoutBase";
+            _typeNameTable[19] = "WhisperUI.TranslateExtension";
+            _typeNameTable[20] = "Microsoft.UI.Xaml.Markup.MarkupExtension";
+            _typeNameTable[21] = "WhisperUI.AppMakerPage";
+            _typeNameTable[22] = "Microsoft.UI.Xaml.Controls.Page";
+            _typeNameTable[23] = "Microsoft.UI.Xaml.Controls.UserControl";
+            _typeNameTable[24] = "WhisperUI.BoolToBrushConverter";
+            _typeNameTable[25] = "Microsoft.UI.Xaml.Media.Brush";
+            _typeNameTable[26] = "WhisperUI.AsyncTextBlockControl";
+            _typeNameTable[27] = "Microsoft.UI.Xaml.Controls.ItemsRepeater";
+            _typeNameTable[28] = "Microsoft.UI.Xaml.FrameworkElement";
+            _typeNameTable[29] = "Microsoft.UI.Xaml.Controls.Layout";
+            _typeNameTable[30] = "Double";
+            _typeNameTable[31] = "Microsoft.UI.Xaml.Controls.ItemCollectionTransitionProvider";
+            _typeNameTable[32] = "Microsoft.UI.Xaml.Controls.ItemsSourceView";
+            _typeNameTable[33] = "Microsoft.UI.Xaml.Controls.StackLayout";
+            _typeNameTable[34] = "Microsoft.UI.Xaml.Controls.VirtualizingLayout";
+            _typeNameTable[35] = "Microsoft.UI.Xaml.Controls.Orientation";
+            _typeNameTable[36] = "Microsoft.UI.Xaml.Controls.IndexBasedLayoutOrientation";
+            _typeNameTable[37] = "System.Enum";
+            _typeNameTable[38] = "System.ValueType";
+            _typeNameTable[39] = "WhisperUI.ChatImageBubble2Control";
+            _typeNameTable[40] = "WhisperUI.MessageItem";
+            _typeNameTable[41] = "WhisperUI.IDGroupDataTemplateSelector";
+            _typeNameTable[42] = "Microsoft.UI.Xaml.Controls.DataTemplateSelector";
+            _typeNameTable[43] = "Microsoft.UI.Xaml.DataTemplate";
+            _typeNameTable[44] = "WhisperUI.ConversationStyleControl";
+            _typeNameTable[45] = "WhisperUI.QuestionsPresetsControl";
+            _typeNameTable[46] = "WhisperUI.Llama2LogoControl";
+            _typeNameTable[47] = "Microsoft.UI.Xaml.Controls.ProgressRing";
+            _typeNameTable[48] = "Microsoft.UI.Xaml.Controls.Control";
+            _typeNameTable[49] = "Microsoft.UI.Xaml.Controls.ProgressRingTemplateSettings";
+            _typeNameTable[50] = "WhisperUI.ChatLlamaPage";
+            _typeNameTable[51] = "WhisperUI.ChatPage";
+            _typeNameTable[52] = "WhisperUI.ChatBubbleControl";
+            _typeNameTable[53] = "ParallaxGalleryControl.RelativeProgressBar";
+            _typeNameTable[54] = "System.Nullable`1<TimeSpan>";
+            _typeNameTable[55] = "TimeSpan";
+            _typeNameTable[56] = "WhisperUI.ChatPDFPage";
+            _typeNameTable[57] = "WhisperUI.GPTStatusBarControl";
+            _typeNameTable[58] = "Microsoft.UI.Xaml.Controls.UniformGridLayout";
+            _typeNameTable[59] = "Microsoft.UI.Xaml.Controls.UniformGridLayoutItemsJustification";
+            _typeNameTable[60] = "Microsoft.UI.Xaml.Controls.UniformGridLayoutItemsStretch";
+            _typeNameTable[61] = "Int32";
+            _typeNameTable[62] = "WhisperUI.HeaderTile";
+            _typeNameTable[63] = "Microsoft.UI.Xaml.Controls.InfoBadge";
+            _typeNameTable[64] = "Microsoft.UI.Xaml.Controls.InfoBadgeTemplateSettings";
+            _typeNameTable[65] = "WhisperUI.HrefTile";
+            _typeNameTable[66] = "WhisperUI.SimpleCommand";
+            _typeNameTable[67] = "WhisperUI.GPTModelsPage";
+            _typeNameTable[68] = "ParallaxGalleryControl.NavigationCapsule";
+            _typeNameTable[69] = "System.Collections.ObjectModel.ObservableCollection`1<dalnefen.Toolkit14.MenuItem>";
+            _typeNameTable[70] = "System.Collections.ObjectModel.Collection`1<dalnefen.Toolkit14.MenuItem>";
+            _typeNameTable[71] = "dalnefen.Toolkit14.MenuItem";
+            _typeNameTable[72] = "System.Type";
+            _typeNameTable[73] = "System.Reflection.MemberInfo";
+            _typeNameTable[74] = "WhisperUI.GPTShellPage";
+            _typeNameTable[75] = "Microsoft.UI.Xaml.Controls.Grid";
+            _typeNameTable[76] = "WhisperUI.ReportAIControl";
+            _typeNameTable[77] = "WhisperUI.LLaVAChatPage";
+            _typeNameTable[78] = "WhisperUI.NPStatusBarControl";
+            _typeNameTable[79] = "WhisperUI.ConvertCasePage";
+            _typeNameTable[80] = "TPlayer.Views.DLAddNewPage";
+            _typeNameTable[81] = "WhisperUI.Apps.Downloader.IDGroupDataTemplateSelector";
+            _typeNameTable[82] = "TPlayer.Controls.DLItemControl";
+            _typeNameTable[83] = "TPlayer.Controls.IDLItem";
+            _typeNameTable[84] = "TPlayer.Views.DLHomePage";
+            _typeNameTable[85] = "ParallaxGalleryControl.ProgressBarBits";
+            _typeNameTable[86] = "WhisperUI.ByteToColorConverter";
+            _typeNameTable[87] = "Microsoft.UI.Xaml.UIElement";
+            _typeNameTable[88] = "WhisperUI.GlyphConverter";
+            _typeNameTable[89] = "TPlayer.Controls.DLItemFileControl";
+            _typeNameTable[90] = "TPlayer.Controls.IDLItemFile";
+            _typeNameTable[91] = "TPlayer.Views.DLItemDetailPage";
+            _typeNameTable[92] = "TPlayer.Views.DLItemsPage";
+            _typeNameTable[93] = "TPlayer.Views.DLNewPage";
+            _typeNameTable[94] = "WhisperUI.DLSettingsPage";
+            _typeNameTable[95] = "WhisperUI.LogoLeftTopControl";
+            _typeNameTable[96] = "WhisperUI.DLStatusBarControl";
+            _typeNameTable[97] = "WhisperUI.DLShellPage";
+            _typeNameTable[98] = "Microsoft.UI.Xaml.Controls.ImageIcon";
+            _typeNameTable[99] = "Microsoft.UI.Xaml.Media.ImageSource";
+            _typeNameTable[100] = "WhisperUI.FloatWindow";
+            _typeNameTable[101] = "Microsoft.UI.Xaml.Window";
+            _typeNameTable[102] = "TPlayer.Views.PodcastExplorePage";
+            _typeNameTable[103] = "TPlayer.Views.FRPUIPage";
+            _typeNameTable[104] = "WhisperUI.NotepadPage";
+            _typeNameTable[105] = "PasswordHello.NullToVisiblityConverter";
+            _typeNameTable[106] = "PasswordHello.NullToBoolConverter";
+            _typeNameTable[107] = "PasswordHello.PasswordConverter";
+            _typeNameTable[108] = "PasswordHello.DeviceFamilyTrigger";
+            _typeNameTable[109] = "Microsoft.UI.Xaml.StateTriggerBase";
+            _typeNameTable[110] = "WhisperUI.PassMainPage";
+            _typeNameTable[111] = "WhisperUI.PassMainPage.DeviceFamily";
+            _typeNameTable[112] = "WhisperUI.PinPage";
+            _typeNameTable[113] = "WhisperUI.TimeSpanTimeSpanDoubleValueConverter";
+            _typeNameTable[114] = "WhisperUI.LogoModelControl";
+            _typeNameTable[115] = "WhisperUI.BatchPhotoFacePage";
+            _typeNameTable[116] = "WhisperUI.BatchPhotoPage";
+            _typeNameTable[117] = "WhisperUI.FaceClonePage";
+            _typeNameTable[118] = "WhisperUI.FaceFusionPage";
+            _typeNameTable[119] = "WhisperUI.FaceFusionWebPage";
+            _typeNameTable[120] = "WhisperUI.LogoLeftTopLargeControl";
+            _typeNameTable[121] = "WhisperUI.FaceSwapPage";
+            _typeNameTable[122] = "WhisperUI.ChatImageBubbleControl";
+            _typeNameTable[123] = "WhisperUI.PhotoMakerPage";
+            _typeNameTable[124] = "WhisperUI.VideoMakerPage";
+            _typeNameTable[125] = "Microsoft.UI.Xaml.Controls.Expander";
+            _typeNameTable[126] = "Microsoft.UI.Xaml.Controls.ExpandDirection";
+            _typeNameTable[127] = "Microsoft.UI.Xaml.Controls.ExpanderTemplateSettings";
+            _typeNameTable[128] = "WhisperUI.ModelStyleControl";
+            _typeNameTable[129] = "WhisperUI.FasterWhisperPage";
+            _typeNameTable[130] = "WhisperUI.NssmControl";
+            _typeNameTable[131] = "WhisperUI.TimeSpanToDoubleConverter";
+            _typeNameTable[132] = "WhisperUI.FloatToDoubleConverter";
+            _typeNameTable[133] = "WhisperUI.VideoPlayerPage";
+            _typeNameTable[134] = "WhisperUI.MainWindow";
+            _typeNameTable[135] = "FFmpegInteropX.VideoEffectConfiguration";
+            _typeNameTable[136] = "FFmpegInteropX.MediaSourceConfig";
+            _typeNameTable[137] = "WhisperUI.Apps.Downloader.YoutubePage";
+            _typeNameTable[138] = "WhisperUI.BuyProControl";
+            _typeNameTable[139] = "WhisperUI.CodeEditorControl";
+            _typeNameTable[140] = "CommunityToolkit.WinUI.UI.VisualExtensions";
+            _typeNameTable[141] = "WhisperUI.HomePageHeaderImage";
+            _typeNameTable[142] = "WhisperUI.DocumentControl";
+            _typeNameTable[143] = "WhisperUI.IxrevikCodePermissionDialog";
+            _typeNameTable[144] = "Microsoft.UI.Xaml.Controls.ContentDialog";
+            _typeNameTable[145] = "WhisperUI.IxrevikCodeAskUserDialog";
+            _typeNameTable[146] = "WhisperUI.IxrevikCodeClaudeLoginDialog";
+            _typeNameTable[147] = "WhisperUI.IxrevikCodeCodexLoginDialog";
+            _typeNameTable[148] = "WhisperUI.AIQuickTranslatorPage";
+            _typeNameTable[149] = "WhisperUI.AddWordPage";
+            _typeNameTable[150] = "Microsoft.UI.Xaml.Controls.RadioButtons";
+            _typeNameTable[151] = "System.Collections.Generic.IList`1<Object>";
+            _typeNameTable[152] = "WhisperUI.AIOCRPage";
+            _typeNameTable[153] = "WhisperUI.AIImageQnAPage";
+            _typeNameTable[154] = "WhisperUI.AIFFmpegPage";
+            _typeNameTable[155] = "WhisperUI.AIFFmpegPageViewModel";
+            _typeNameTable[156] = "dalnefen.Toolkit14.ViewModelBase";
+            _typeNameTable[157] = "WhisperUI.ThemeColorViewModel";
+            _typeNameTable[158] = "WhisperUI.AIMediaToolkitPage";
+            _typeNameTable[159] = "WhisperUI.AIMediaToolkitPageViewModel";
+            _typeNameTable[160] = "WhisperUI.HelloWorldPage";
+            _typeNameTable[161] = "WhisperUI.AIPowerShellPage";
+            _typeNameTable[162] = "Microsoft.UI.Xaml.Controls.RadioMenuFlyoutItem";
+            _typeNameTable[163] = "Microsoft.UI.Xaml.Controls.MenuFlyoutItem";
+            _typeNameTable[164] = "Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem";
+            _typeNameTable[165] = "WhisperUI.IxrevikCodePage";
+            _typeNameTable[166] = "WhisperUI.AIDesktopOrganizerPage";
+            _typeNameTable[167] = "WhisperUI.DesktopOTPAuthenticatorPage";
+            _typeNameTable[168] = "WhisperUI.AddOTPAccountDialog";
+            _typeNameTable[169] = "WhisperUI.TreemapControl";
+            _typeNameTable[170] = "WhisperUI.ScanNode";
+            _typeNameTable[171] = "WhisperUI.FastDiskAnalyzerPage";
+            _typeNameTable[172] = "WhisperUI.SpeedDownloadManagerPage";
+            _typeNameTable[173] = "WhisperUI.AIAudioCleanerPage";
+            _typeNameTable[174] = "WhisperUI.AISmartBackgroundRemovePage";
+            _typeNameTable[175] = "Microsoft.UI.Xaml.Controls.SelectorBar";
+            _typeNameTable[176] = "System.Collections.Generic.IList`1<Microsoft.UI.Xaml.Controls.SelectorBarItem>";
+            _typeNameTable[177] = "Microsoft.UI.Xaml.Controls.SelectorBarItem";
+            _typeNameTable[178] = "Microsoft.UI.Xaml.Controls.ItemContainer";
+            _typeNameTable[179] = "WhisperUI.AIFaceBlendPage";
+            _typeNameTable[180] = "WhisperUI.IxrevikCodeSettingsV2Dialog";
+            _typeNameTable[181] = "WhisperUI.ResumeSessionDialog";
+            _typeNameTable[182] = "System.Collections.ObjectModel.ObservableCollection`1<WhisperUI.SessionPreviewItem>";
+            _typeNameTable[183] = "System.Collections.ObjectModel.Collection`1<WhisperUI.SessionPreviewItem>";
+            _typeNameTable[184] = "WhisperUI.SessionPreviewItem";
+            _typeNameTable[185] = "System.DateTime";
+            _typeNameTable[186] = "Microsoft.UI.Xaml.Controls.NumberBox";
+            _typeNameTable[187] = "Microsoft.UI.Xaml.Controls.NumberBoxSpinButtonPlacementMode";
+            _typeNameTable[188] = "Windows.Globalization.NumberFormatting.INumberFormatter2";
+            _typeNameTable[189] = "Microsoft.UI.Xaml.Media.SolidColorBrush";
+            _typeNameTable[190] = "Microsoft.UI.Xaml.TextReadingOrder";
+            _typeNameTable[191] = "Microsoft.UI.Xaml.Controls.NumberBoxValidationMode";
+            _typeNameTable[192] = "WhisperUI.AISSHPage";
+            _typeNameTable[193] = "WhisperUI.AIAskTubePage";
+            _typeNameTable[194] = "WhisperUI.AIAskTubePageViewModel";
+            _typeNameTable[195] = "WhisperUI.AIDOCXQnAPage";
+            _typeNameTable[196] = "WhisperUI.AIDOCXQnAPageViewModel";
+            _typeNameTable[197] = "WhisperUI.DocumentQnAViewModelBase`3<WhisperUI.DOCXFileItem, WhisperUI.DOCXQnAChatMessage, WhisperUI.Services.IAIDOCXQnAService>";
+            _typeNameTable[198] = "WhisperUI.AIXLSXQnAPage";
+            _typeNameTable[199] = "WhisperUI.AIXLSXQnAPageViewModel";
+            _typeNameTable[200] = "WhisperUI.DocumentQnAViewModelBase`3<WhisperUI.XLSXFileItem, WhisperUI.XLSXQnAChatMessage, WhisperUI.Services.IAIXLSXQnAService>";
+            _typeNameTable[201] = "WhisperUI.AIPPTXQnAPage";
+            _typeNameTable[202] = "WhisperUI.AIPPTXQnAPageViewModel";
+            _typeNameTable[203] = "WhisperUI.DocumentQnAViewModelBase`3<WhisperUI.PPTXFileItem, WhisperUI.PPTXQnAChatMessage, WhisperUI.Services.IAIPPTXQnAService>";
+            _typeNameTable[204] = "WhisperUI.AIPDFQnAPage";
+            _typeNameTable[205] = "WhisperUI.AIPDFQnAPageViewModel";
+            _typeNameTable[206] = "WhisperUI.DocumentQnAViewModelBase`3<WhisperUI.PDFFileItem, WhisperUI.PDFQnAChatMessage, WhisperUI.Services.IAIPDFQnAService>";
+            _typeNameTable[207] = "WhisperUI.AITextTranslatorPage";
+            _typeNameTable[208] = "WhisperUI.AIPDFGeneratorPage";
+            _typeNameTable[209] = "WhisperUI.AIDOCXGeneratorPage";
+            _typeNameTable[210] = "WhisperUI.AIXLSXGeneratorPage";
+            _typeNameTable[211] = "WhisperUI.AIPPTXGeneratorPage";
+            _typeNameTable[212] = "Int64";
+            _typeNameTable[213] = "WhisperUI.AICurrencyPage";
+            _typeNameTable[214] = "WhisperUI.AICocktailsEssentialsPage";
+            _typeNameTable[215] = "WhisperUI.CurrencySelectionDialog";
+            _typeNameTable[216] = "WhisperUI.CurrencySelectionDialogViewModel";
+            _typeNameTable[217] = "WhisperUI.AppSelectionPage";
+            _typeNameTable[218] = "WhisperUI.Aria2NgPage";
+            _typeNameTable[219] = "WhisperUI.TimelineBlocksControl";
+            _typeNameTable[220] = "System.Collections.ObjectModel.ObservableCollection`1<WhisperUI.TTSMessageBlock>";
+            _typeNameTable[221] = "System.Collections.ObjectModel.Collection`1<WhisperUI.TTSMessageBlock>";
+            _typeNameTable[222] = "WhisperUI.TTSMessageBlock";
+            _typeNameTable[223] = "System.Func`2<WhisperUI.TTSMessageBlock, System.Threading.Tasks.Task>";
+            _typeNameTable[224] = "System.MulticastDelegate";
+            _typeNameTable[225] = "System.Delegate";
+            _typeNameTable[226] = "WhisperUI.TTSMessageBlock[]";
+            _typeNameTable[227] = "System.Array";
+            _typeNameTable[228] = "WhisperUI.TTSProject";
+            _typeNameTable[229] = "WhisperUI.ChatTTSPage";
+            _typeNameTable[230] = "WhisperUI.SmallHeaderTile";
+            _typeNameTable[231] = "WhisperUI.DictationPage";
+            _typeNameTable[232] = "WhisperUI.EditorPage";
+            _typeNameTable[233] = "WhisperUI.FasterSpeakerPage";
+            _typeNameTable[234] = "WhisperUI.FasterTTSPage";
+            _typeNameTable[235] = "WhisperUI.HeicConversionPage";
+            _typeNameTable[236] = "WhisperUI.HeicHomePage";
+            _typeNameTable[237] = "WhisperUI.HeicShellPage";
+            _typeNameTable[238] = "WhisperUI.MessageBarControl";
+            _typeNameTable[239] = "WhisperUI.HTTPPage";
+            _typeNameTable[240] = "WhisperUI.ImageUpscalerPage";
+            _typeNameTable[241] = "WhisperUI.ImagineItPage";
+            _typeNameTable[242] = "WhisperUI.AITinyBananaPage";
+            _typeNameTable[243] = "WhisperUI.AIPhotoGeneratorPage";
+            _typeNameTable[244] = "WhisperUI.AIVoiceTypingPage";
+            _typeNameTable[245] = "WhisperUI.AIVoiceTypingPageViewModel";
+            _typeNameTable[246] = "WhisperUI.AIMeetingNotesPage";
+            _typeNameTable[247] = "WhisperUI.BoolToVisibilityConverter";
+            _typeNameTable[248] = "WhisperUI.InverseBoolToVisibilityConverter";
+            _typeNameTable[249] = "WhisperUI.AIBatchImageResizerPage";
+            _typeNameTable[250] = "WhisperUI.AIVideoCreatorPage";
+            _typeNameTable[251] = "WhisperUI.AIVideoFrameRateEnhancherPage";
+            _typeNameTable[252] = "WhisperUI.AIPhotoOpsPage";
+            _typeNameTable[253] = "WhisperUI.SQLDatabaseExporterPage";
+            _typeNameTable[254] = "WhisperUI.SQLExporterConnectionSettingsDialog";
+            _typeNameTable[255] = "WhisperUI.EmailExporterPage";
+            _typeNameTable[256] = "WhisperUI.PersonalMailServerPage";
+            _typeNameTable[257] = "WhisperUI.PersonalDNSServerPage";
+            _typeNameTable[258] = "WhisperUI.EmailConnectionSettingsDialog";
+            _typeNameTable[259] = "WhisperUI.AISQLQueryBuilderPage";
+            _typeNameTable[260] = "WhisperUI.SQLConnectionSettingsDialog";
+            _typeNameTable[261] = "WhisperUI.ImmerseWindow";
+            _typeNameTable[262] = "WhisperUI.BooleanToVisiblityConverter";
+            _typeNameTable[263] = "WhisperUI.BoolToBrushIWConverter";
+            _typeNameTable[264] = "WhisperUI.BoolReverveConverter";
+            _typeNameTable[265] = "WhisperUI.PositiveConverter";
+            _typeNameTable[266] = "WhisperUI.CountListConverter";
+            _typeNameTable[267] = "WhisperUI.ExampleConverter";
+            _typeNameTable[268] = "WhisperUI.ColorConverter";
+            _typeNameTable[269] = "WhisperUI.NullToVisiblityXConverter";
+            _typeNameTable[270] = "WhisperUI.OneStringToVisiblityConverter";
+            _typeNameTable[271] = "WhisperUI.IWMainPage";
+            _typeNameTable[272] = "WhisperUI.WordDetails";
+            _typeNameTable[273] = "WhisperUI.Word";
+            _typeNameTable[274] = "WhisperUI.LearningPage";
+            _typeNameTable[275] = "WhisperUI.ListItemSelectorControl";
+            _typeNameTable[276] = "WhisperUI.FastTTSItem";
+            _typeNameTable[277] = "WhisperUI.LiveDictationPage";
+            _typeNameTable[278] = "WhisperUI.LiveHomePage";
+            _typeNameTable[279] = "WhisperUI.MagnetIOPage";
+            _typeNameTable[280] = "WhisperUI.Base64DecodeEncodePage";
+            _typeNameTable[281] = "WhisperUI.LogoControl";
+            _typeNameTable[282] = "ParallaxGalleryControl.FuncConverter";
+            _typeNameTable[283] = "ParallaxGalleryControl.GenericJSON2Control";
+            _typeNameTable[284] = "Newtonsoft.Json.Linq.JObject";
+            _typeNameTable[285] = "Newtonsoft.Json.Linq.JContainer";
+            _typeNameTable[286] = "Newtonsoft.Json.Linq.JToken";
+            _typeNameTable[287] = "Newtonsoft.Json.Linq.JTokenType";
+            _typeNameTable[288] = "ParallaxGalleryControl.GenericJSONControl";
+            _typeNameTable[289] = "ParallaxGalleryControl.MediaSessionControl";
+            _typeNameTable[290] = "ParallaxGalleryControl.MediaIndexConfigControl";
+            _typeNameTable[291] = "ParallaxGalleryControl.ParallaxGallery";
+            _typeNameTable[292] = "Microsoft.UI.Xaml.Controls.ScrollViewer";
+            _typeNameTable[293] = "String[]";
+            _typeNameTable[294] = "Microsoft.UI.Xaml.Thickness";
+            _typeNameTable[295] = "ParallaxGalleryControl.SampleControl";
+            _typeNameTable[296] = "ParallaxGalleryControl.ButtonCellControl";
+            _typeNameTable[297] = "dalnefen.Toolkit14.SetttingsGroup.Item";
+            _typeNameTable[298] = "ParallaxGalleryControl.DefaultCellControl";
+            _typeNameTable[299] = "ParallaxGalleryControl.IconCellControl";
+            _typeNameTable[300] = "ParallaxGalleryControl.IconFontCellControl";
+            _typeNameTable[301] = "ParallaxGalleryControl.InputCellControl";
+            _typeNameTable[302] = "Single";
+            _typeNameTable[303] = "ParallaxGalleryControl.ITranslatable";
+            _typeNameTable[304] = "ParallaxGalleryControl.MultiValueCellControl";
+            _typeNameTable[305] = "ParallaxGalleryControl.MultiValueEXTCellControl";
+            _typeNameTable[306] = "ParallaxGalleryControl.MultiValueEXTSelectorControl";
+            _typeNameTable[307] = "System.Collections.Generic.List`1<dalnefen.Toolkit14.SetttingsGroup.Item>";
+            _typeNameTable[308] = "dalnefen.Toolkit14.AdvanceMenu";
+            _typeNameTable[309] = "dalnefen.Toolkit14.PlatformExtension";
+            _typeNameTable[310] = "dalnefen.Toolkit14.SetttingsGroup";
+            _typeNameTable[311] = "dalnefen.Toolkit14.Translatable";
+            _typeNameTable[312] = "System.Collections.Generic.Dictionary`2<String, String>";
+            _typeNameTable[313] = "ParallaxGalleryControl.SettingsGridViewController";
+            _typeNameTable[314] = "System.Action`1<dalnefen.Toolkit14.SetttingsGroup>";
+            _typeNameTable[315] = "ParallaxGalleryControl.SettingsUINavigationController";
+            _typeNameTable[316] = "System.Func`1<System.Threading.Tasks.Task>";
+            _typeNameTable[317] = "Microsoft.UI.Xaml.GridLength";
+            _typeNameTable[318] = "ParallaxGalleryControl.IIndicator";
+            _typeNameTable[319] = "System.Action";
+            _typeNameTable[320] = "ParallaxGalleryControl.SettingsViewController";
+            _typeNameTable[321] = "ParallaxGalleryControl.TimeSpanCellControl";
+            _typeNameTable[322] = "ParallaxGalleryControl.ScaleConverter";
+            _typeNameTable[323] = "ParallaxGalleryControl.SelectedTextColorConverter";
+            _typeNameTable[324] = "ParallaxGalleryControl.TabViewControl";
+            _typeNameTable[325] = "System.Collections.ObjectModel.ObservableCollection`1<ParallaxGalleryControl.TabViewItem>";
+            _typeNameTable[326] = "System.Collections.ObjectModel.Collection`1<ParallaxGalleryControl.TabViewItem>";
+            _typeNameTable[327] = "ParallaxGalleryControl.TabViewItem";
+            _typeNameTable[328] = "System.Func`1<Microsoft.UI.Xaml.UIElement>";
+            _typeNameTable[329] = "System.Nullable`1<Double>";
+            _typeNameTable[330] = "Microsoft.UI.Xaml.CornerRadius";
+            _typeNameTable[331] = "ParallaxGalleryControl.TabViewIconControl";
+            _typeNameTable[332] = "ParallaxGalleryControl.TabViewItemControl";
+            _typeNameTable[333] = "WhisperUI.BlankPage";
+            _typeNameTable[334] = "WhisperUI.BlurSheetControl";
+            _typeNameTable[335] = "System.Collections.ObjectModel.ObservableCollection`1<MoviesFinder.SelectionItem>";
+            _typeNameTable[336] = "System.Collections.ObjectModel.Collection`1<MoviesFinder.SelectionItem>";
+            _typeNameTable[337] = "MoviesFinder.SelectionItem";
+            _typeNameTable[338] = "System.Action`1<MoviesFinder.SelectionItem>";
+            _typeNameTable[339] = "WhisperUI.CastingControl";
+            _typeNameTable[340] = "WhisperUI.ColorControl";
+            _typeNameTable[341] = "WhisperUI.ContinueControl";
+            _typeNameTable[342] = "WhisperUI.IContinueItem";
+            _typeNameTable[343] = "Microsoft.UI.Xaml.HorizontalAlignment";
+            _typeNameTable[344] = "Microsoft.UI.Xaml.VerticalAlignment";
+            _typeNameTable[345] = "Microsoft.UI.Xaml.Controls.TeachingTip";
+            _typeNameTable[346] = "Microsoft.UI.Xaml.Controls.TeachingTipPlacementMode";
+            _typeNameTable[347] = "Microsoft.UI.Xaml.Style";
+            _typeNameTable[348] = "Microsoft.UI.Xaml.Controls.TeachingTipHeroContentPlacementMode";
+            _typeNameTable[349] = "Microsoft.UI.Xaml.Controls.TeachingTipTailVisibility";
+            _typeNameTable[350] = "Microsoft.UI.Xaml.Controls.TeachingTipTemplateSettings";
+            _typeNameTable[351] = "WhisperUI.CoverCastControl";
+            _typeNameTable[352] = "WhisperUI.ICastItem";
+            _typeNameTable[353] = "WhisperUI.CoverCollectionControl";
+            _typeNameTable[354] = "dalnefen.Toolkit14.CollectionItem";
+            _typeNameTable[355] = "WhisperUI.MovieBasicToRatingsConverter";
+            _typeNameTable[356] = "WhisperUI.CoverControl";
+            _typeNameTable[357] = "WhisperUI.IIMDbItem";
+            _typeNameTable[358] = "WhisperUI.IMovieBasic";
+            _typeNameTable[359] = "WhisperUI.CoverPicControl";
+            _typeNameTable[360] = "WhisperUI.CoverProductionControl";
+            _typeNameTable[361] = "MoviesFinder.CollectionPlaylist";
+            _typeNameTable[362] = "WhisperUI.DialogControl";
+            _typeNameTable[363] = "WhisperUI.DocumentPage";
+            _typeNameTable[364] = "WhisperUI.DownloadItemControl";
+            _typeNameTable[365] = "WhisperUI.IDownloadAbleItemNova";
+            _typeNameTable[366] = "WhisperUI.DroidFrameControl";
+            _typeNameTable[367] = "Microsoft.UI.Xaml.Controls.Frame";
+            _typeNameTable[368] = "WhisperUI.DroidRootPage";
+            _typeNameTable[369] = "WhisperUI.DropdownControl";
+            _typeNameTable[370] = "WhisperUI.ProgressRingControl";
+            _typeNameTable[371] = "WhisperUI.EditProfilesPage";
+            _typeNameTable[372] = "WhisperUI.EpisodeControl";
+            _typeNameTable[373] = "dalnefen.Toolkit14.EpisodeItem";
+            _typeNameTable[374] = "WhisperUI.ExploreAvatarPage";
+            _typeNameTable[375] = "WhisperUI.ExploreByTypeControl";
+            _typeNameTable[376] = "WhisperUI.FlipPictureControl";
+            _typeNameTable[377] = "WhisperUI.GenreControl";
+            _typeNameTable[378] = "dalnefen.Toolkit14.IdValue";
+            _typeNameTable[379] = "dalnefen.Toolkit14.IdValue[]";
+            _typeNameTable[380] = "MoviesFinder.IItem[]";
+            _typeNameTable[381] = "dalnefen.Toolkit14.PlaylistSpotlight[]";
+            _typeNameTable[382] = "dalnefen.Toolkit14.PlaylistSpotlight";
+            _typeNameTable[383] = "WhisperUI.HeaderdHListControl";
+            _typeNameTable[384] = "System.Nullable`1<Windows.Foundation.Size>";
+            _typeNameTable[385] = "Windows.Foundation.Size";
+            _typeNameTable[386] = "System.Nullable`1<Int32>";
+            _typeNameTable[387] = "System.Collections.Concurrent.ConcurrentQueue`1<MoviesFinder.IItem>";
+            _typeNameTable[388] = "System.Collections.ObjectModel.ObservableCollection`1<MoviesFinder.IItem>";
+            _typeNameTable[389] = "System.Collections.ObjectModel.Collection`1<MoviesFinder.IItem>";
+            _typeNameTable[390] = "MoviesFinder.IItem";
+            _typeNameTable[391] = "WhisperUI.AssistantMaxChatPage";
+            _typeNameTable[392] = "WhisperUI.Llama2ChatPage";
+            _typeNameTable[393] = "WhisperUI.GemmaAIChatPage";
+            _typeNameTable[394] = "WhisperUI.LoginPage";
+            _typeNameTable[395] = "WhisperUI.LogoToolControl";
+            _typeNameTable[396] = "WhisperUI.MediaInfoPagePage";
+            _typeNameTable[397] = "WhisperUI.MediaInfoSrtPage";
+            _typeNameTable[398] = "WhisperUI.MediaPlayerFFControl";
+            _typeNameTable[399] = "WhisperUI.MegaZoomPage";
+            _typeNameTable[400] = "WhisperUI.MembershipControl";
+            _typeNameTable[401] = "dalnefen.Toolkit14.Membership";
+            _typeNameTable[402] = "WhisperUI.MessageBarPage";
+            _typeNameTable[403] = "WhisperUI.ModelsPage";
+            _typeNameTable[404] = "WhisperUI.NullToVisiblityConverter";
+            _typeNameTable[405] = "WhisperUI.IMDbMetaStringToTextBlockConverter";
+            _typeNameTable[406] = "WhisperUI.IMDbToRatingsConverter";
+            _typeNameTable[407] = "WhisperUI.SplitToLinesConverter";
+            _typeNameTable[408] = "WhisperUI.BoolToGlyphConverter";
+            _typeNameTable[409] = "WhisperUI.MovieSpecControl";
+            _typeNameTable[410] = "dalnefen.Toolkit14.TitleSpecs";
+            _typeNameTable[411] = "WhisperUI.MovieDetailPage";
+            _typeNameTable[412] = "System.Collections.ObjectModel.ObservableCollection`1<dalnefen.ScorpioPlayer.Core.IMDb.Crew>";
+            _typeNameTable[413] = "System.Collections.ObjectModel.Collection`1<dalnefen.ScorpioPlayer.Core.IMDb.Crew>";
+            _typeNameTable[414] = "dalnefen.ScorpioPlayer.Core.IMDb.Crew";
+            _typeNameTable[415] = "dalnefen.ScorpioPlayer.Core.IMDb.TMDbPerson";
+            _typeNameTable[416] = "dalnefen.Toolkit14.TheFile";
+            _typeNameTable[417] = "WhisperUI.MultiplePickerControl";
+            _typeNameTable[418] = "WhisperUI.NetworkPage";
+            _typeNameTable[419] = "WhisperUI.NewProfileControl";
+            _typeNameTable[420] = "MoviesFinder.ProfileItem";
+            _typeNameTable[421] = "WhisperUI.NewProjectControl";
+            _typeNameTable[422] = "WhisperUI.NoDataControl";
+            _typeNameTable[423] = "WhisperUI.PathsControl";
+            _typeNameTable[424] = "WhisperUI.Apps.PDFConverter.PDFConvertDialog";
+            _typeNameTable[425] = "WhisperUI.Apps.PDFConverter.IRelativeProgressBar";
+            _typeNameTable[426] = "System.Func`1<System.Threading.Tasks.Task`1<Boolean>>";
+            _typeNameTable[427] = "WhisperUI.PDFHomePage";
+            _typeNameTable[428] = "WhisperUI.PersonPage";
+            _typeNameTable[429] = "WhisperUI.PhoneStorageControl";
+            _typeNameTable[430] = "WhisperUI.PlaybackButtonControl";
+            _typeNameTable[431] = "WhisperUI.PlaylistSwitherControl";
+            _typeNameTable[432] = "WhisperUI.IUIElementPresenter";
+            _typeNameTable[433] = "WhisperUI.ProfileControl";
+            _typeNameTable[434] = "WhisperUI.ProfileDetailControl";
+            _typeNameTable[435] = "WhisperUI.ProfileEditPage";
+            _typeNameTable[436] = "WhisperUI.QuestionsPresetTile";
+            _typeNameTable[437] = "Microsoft.UI.Xaml.Media.AcrylicBrush";
+            _typeNameTable[438] = "Microsoft.UI.Xaml.Media.XamlCompositionBrushBase";
+            _typeNameTable[439] = "Windows.UI.Color";
+            _typeNameTable[440] = "WhisperUI.RootPage";
+            _typeNameTable[441] = "WhisperUI.SettingsPage";
+            _typeNameTable[442] = "WhisperUI.SettingsSMSPage";
+            _typeNameTable[443] = "WhisperUI.ShellIWPage";
+            _typeNameTable[444] = "WhisperUI.ShellMainPage";
+            _typeNameTable[445] = "WhisperUI.ShellPage";
+            _typeNameTable[446] = "Microsoft.UI.Xaml.Controls.NavigationView";
+            _typeNameTable[447] = "Microsoft.UI.Xaml.Controls.NavigationViewPaneDisplayMode";
+            _typeNameTable[448] = "Microsoft.UI.Xaml.Controls.AutoSuggestBox";
+            _typeNameTable[449] = "Microsoft.UI.Xaml.Controls.NavigationViewDisplayMode";
+            _typeNameTable[450] = "Microsoft.UI.Xaml.Controls.NavigationViewBackButtonVisible";
+            _typeNameTable[451] = "Microsoft.UI.Xaml.Controls.StyleSelector";
+            _typeNameTable[452] = "Microsoft.UI.Xaml.Controls.NavigationViewOverflowLabelMode";
+            _typeNameTable[453] = "Microsoft.UI.Xaml.Controls.NavigationViewSelectionFollowsFocus";
+            _typeNameTable[454] = "Microsoft.UI.Xaml.Controls.NavigationViewShoulderNavigationEnabled";
+            _typeNameTable[455] = "Microsoft.UI.Xaml.Controls.NavigationViewTemplateSettings";
+            _typeNameTable[456] = "Microsoft.UI.Xaml.Controls.NavigationViewItem";
+            _typeNameTable[457] = "Microsoft.UI.Xaml.Controls.NavigationViewItemBase";
+            _typeNameTable[458] = "WhisperUI.ShellPSPage";
+            _typeNameTable[459] = "WhisperUI.SkeletonHomeControl";
+            _typeNameTable[460] = "WhisperUI.SoftDeckButtonControl";
+            _typeNameTable[461] = "WhisperUI.SoftDeckIconPickerControl";
+            _typeNameTable[462] = "Microsoft.UI.Xaml.Controls.DropDownButton";
+            _typeNameTable[463] = "Microsoft.UI.Xaml.Controls.ColorPicker";
+            _typeNameTable[464] = "Microsoft.UI.Xaml.Controls.ColorSpectrumComponents";
+            _typeNameTable[465] = "Microsoft.UI.Xaml.Controls.ColorSpectrumShape";
+            _typeNameTable[466] = "System.Nullable`1<Windows.UI.Color>";
+            _typeNameTable[467] = "WhisperUI.SoftDeckPage";
+            _typeNameTable[468] = "WhisperUI.SoftDeckPluginCloseControl";
+            _typeNameTable[469] = "WhisperUI.SoftDeckPluginOpenControl";
+            _typeNameTable[470] = "WhisperUI.SoftDeckPluginPowershellControl";
+            _typeNameTable[471] = "WhisperUI.SoftDeckPluginWebsiteControl";
+            _typeNameTable[472] = "WhisperUI.SpotlightControl";
+            _typeNameTable[473] = "WhisperUI.StableDiffusionPage";
+            _typeNameTable[474] = "TPlayer.Views.SubhubPage";
+            _typeNameTable[475] = "WhisperUI.SubscriptionPage";
+            _typeNameTable[476] = "WhisperUI.SubtitleGeneratorPage";
+            _typeNameTable[477] = "WhisperUI.TCPIPPage";
+            _typeNameTable[478] = "WhisperUI.TheContentDialog";
+            _typeNameTable[479] = "WhisperUI.TimeSpanDouble";
+            _typeNameTable[480] = "WhisperUI.TimeSpanTick";
+            _typeNameTable[481] = "WhisperUI.ZStackLayout";
+            _typeNameTable[482] = "Microsoft.UI.Xaml.Controls.NonVirtualizingLayout";
+            _typeNameTable[483] = "WhisperUI.TranscribePage";
+            _typeNameTable[484] = "WhisperUI.TranslateGPTPage";
+            _typeNameTable[485] = "WhisperUI.TranslatePage";
+            _typeNameTable[486] = "WhisperUI.UTCNowPage";
+            _typeNameTable[487] = "WhisperUI.DownloadStationForSynologyPage";
+            _typeNameTable[488] = "WhisperUI.Views.TSQLFormatterPage";
+            _typeNameTable[489] = "WhisperUI.Views.TSQLFormatterPageViewModel";
+            _typeNameTable[490] = "WhisperUI.TranslateProPage";
+            _typeNameTable[491] = "WhisperUI.TTSBlockControl";
+            _typeNameTable[492] = "WhisperUI.TTSCreateVoiceControl";
+            _typeNameTable[493] = "WhisperUI.TTSHomePage";
+            _typeNameTable[494] = "WhisperUI.TTSShellPage";
+            _typeNameTable[495] = "WhisperUI.TTSSpeakerPage";
+            _typeNameTable[496] = "WhisperUI.TTSVoicePage";
+            _typeNameTable[497] = "WhisperUI.UINavigationPage";
+            _typeNameTable[498] = "WhisperUI.UserPage";
+            _typeNameTable[499] = "System.Collections.ObjectModel.ObservableCollection`1<WhisperUI.UserPageMenu>";
+            _typeNameTable[500] = "System.Collections.ObjectModel.Collection`1<WhisperUI.UserPageMenu>";
+            _typeNameTable[501] = "WhisperUI.UserPageMenu";
+            _typeNameTable[502] = "System.Collections.ObjectModel.ObservableCollection`1<Microsoft.UI.Xaml.UIElement>";
+            _typeNameTable[503] = "System.Collections.ObjectModel.Collection`1<Microsoft.UI.Xaml.UIElement>";
+            _typeNameTable[504] = "WhisperUI.UserProfilesControl";
+            _typeNameTable[505] = "WhisperUI.VideoUpscalerPage";
+            _typeNameTable[506] = "WhisperUI.VoiceClonePage";
+            _typeNameTable[507] = "WhisperUI.VoiceMakerPage";
+            _typeNameTable[508] = "Microsoft.UI.Xaml.Controls.WebView2";
+            _typeNameTable[509] = "Microsoft.Web.WebView2.Core.CoreWebView2";
+            _typeNameTable[510] = "System.Uri";
+            _typeNameTable[511] = "WhisperUI.WebViewPage";
+            _typeNameTable[512] = "WhisperUI.WrapHListControl";
+            _typeNameTable[513] = "System.Collections.Generic.Queue`1<MoviesFinder.IItem>";
+            _typeNameTable[514] = "TPlayer.Views.YtDlpPage";
+            _typeNameTable[515] = "Microsoft.UI.Xaml.Controls.TreeViewNode";
+            _typeNameTable[516] = "System.Collections.Generic.IList`1<Microsoft.UI.Xaml.Controls.TreeViewNode>";
+
+            _typeTable = new global::System.Type[517];
+            _typeTable[0] = typeof(global::Microsoft.UI.Xaml.Controls.XamlControlsResources);
+            _typeTable[1] = typeof(global::Microsoft.UI.Xaml.ResourceDictionary);
+            _typeTable[2] = typeof(global::System.Boolean);
+            _typeTable[3] = typeof(global::System.Object);
+            _typeTable[4] = typeof(global::FuncConverter);
+            _typeTable[5] = typeof(global::Microsoft.UI.Xaml.Controls.Button);
+            _typeTable[6] = typeof(global::Microsoft.UI.Xaml.Controls.AnimatedIcon);
+            _typeTable[7] = typeof(global::Microsoft.UI.Xaml.Controls.IconElement);
+            _typeTable[8] = typeof(global::Microsoft.UI.Xaml.Controls.IAnimatedVisualSource2);
+            _typeTable[9] = typeof(global::Microsoft.UI.Xaml.Controls.IconSource);
+            _typeTable[10] = typeof(global::System.String);
+            _typeTable[11] = typeof(global::Microsoft.UI.Xaml.DependencyObject);
+            _typeTable[12] = typeof(global::Microsoft.UI.Xaml.Controls.ProgressBar);
+            _typeTable[13] = typeof(global::Microsoft.UI.Xaml.Controls.Primitives.RangeBase);
+            _typeTable[14] = typeof(global::Microsoft.UI.Xaml.Controls.ProgressBarTemplateSettings);
+            _typeTable[15] = typeof(global::Microsoft.UI.Xaml.Controls.SplitButton);
+            _typeTable[16] = typeof(global::Microsoft.UI.Xaml.Controls.ContentControl);
+            _typeTable[17] = typeof(global::System.Windows.Input.ICommand);
+            _typeTable[18] = typeof(global::Microsoft.UI.Xaml.Controls.Primitives.FlyoutBase);
+            _typeTable[19] = typeof(global::TranslateExtension);
+            _typeTable[20] = typeof(global::Microsoft.UI.Xaml.Markup.MarkupExtension);
+            _typeTable[21] = typeof(global::AppMakerPage);
+            _typeTable[22] = typeof(global::Microsoft.UI.Xaml.Controls.Page);
+            _typeTable[23] = typeof(global::Microsoft.UI.Xaml.Controls.UserControl);
+            _typeTable[24] = typeof(global::BoolToBrushConverter);
+            _typeTable[25] = typeof(global::Microsoft.UI.Xaml.Media.Brush);
+            _typeTable[26] = typeof(global::AsyncTextBlockControl);
+            _typeTable[27] = typeof(global::Microsoft.UI.Xaml.Controls.ItemsRepeater);
+            _typeTable[28] = typeof(global::Microsoft.UI.Xaml.FrameworkElement);
+            _typeTable[29] = typeof(global::Microsoft.UI.Xaml.Controls.Layout);
+            _typeTable[30] = typeof(global::System.Double);
+            _typeTable[31] = typeof(global::Microsoft.UI.Xaml.Controls.ItemCollectionTransitionProvider);
+            _typeTable[32] = typeof(global::Microsoft.UI.Xaml.Controls.ItemsSourceView);
+            _typeTable[33] = typeof(global::Microsoft.UI.Xaml.Controls.StackLayout);
+            _typeTable[34] = typeof(global::Microsoft.UI.Xaml.Controls.VirtualizingLayout);
+            _typeTable[35] = typeof(global::Microsoft.UI.Xaml.Controls.Orientation);
+            _typeTable[36] = typeof(global::Microsoft.UI.Xaml.Controls.IndexBasedLayoutOrientation);
+            _typeTable[37] = typeof(global::System.Enum);
+            _typeTable[38] = typeof(global::System.ValueType);
+            _typeTable[39] = typeof(global::ChatImageBubble2Control);
+            _typeTable[40] = typeof(global::MessageItem);
+            _typeTable[41] = typeof(global::IDGroupDataTemplateSelector);
+            _typeTable[42] = typeof(global::Microsoft.UI.Xaml.Controls.DataTemplateSelector);
+            _typeTable[43] = typeof(global::Microsoft.UI.Xaml.DataTemplate);
+            _typeTable[44] = typeof(global::ConversationStyleControl);
+            _typeTable[45] = typeof(global::QuestionsPresetsControl);
+            _typeTable[46] = typeof(global::Llama2LogoControl);
+            _typeTable[47] = typeof(global::Microsoft.UI.Xaml.Controls.ProgressRing);
+            _typeTable[48] = typeof(global::Microsoft.UI.Xaml.Controls.Control);
+            _typeTable[49] = typeof(global::Microsoft.UI.Xaml.Controls.ProgressRingTemplateSettings);
+            _typeTable[50] = typeof(global::ChatLlamaPage);
+            _typeTable[51] = typeof(global::ChatPage);
+            _typeTable[52] = typeof(global::ChatBubbleControl);
+            _typeTable[53] = typeof(global::ParallaxGalleryControl.RelativeProgressBar);
+            _typeTable[54] = typeof(global::System.Nullable<global::System.TimeSpan>);
+            _typeTable[55] = typeof(global::System.TimeSpan);
+            _typeTable[56] = typeof(global::ChatPDFPage);
+            _typeTable[57] = typeof(global::GPTStatusBarControl);
+            _typeTable[58] = typeof(global::Microsoft.UI.Xaml.Controls.UniformGridLayout);
+            _typeTable[59] = typeof(global::Microsoft.UI.Xaml.Controls.UniformGridLayoutItemsJustification);
+            _typeTable[60] = typeof(global::Microsoft.UI.Xaml.Controls.UniformGridLayoutItemsStretch);
+            _typeTable[61] = typeof(global::System.Int32);
+            _typeTable[62] = typeof(global::HeaderTile);
+            _typeTable[63] = typeof(global::Microsoft.UI.Xaml.Controls.InfoBadge);
+            _typeTable[64] = typeof(global::Microsoft.UI.Xaml.Controls.InfoBadgeTemplateSettings);
+            _typeTable[65] = typeof(global::HrefTile);
+            _typeTable[66] = typeof(global::SimpleCommand);
+            _typeTable[67] = typeof(global::GPTModelsPage);
+            _typeTable[68] = typeof(global::ParallaxGalleryControl.NavigationCapsule);
+            _typeTable[69] = typeof(global::System.Collections.ObjectModel.ObservableCollection<global::dalnefen.Toolkit14.MenuItem>);
+            _typeTable[70] = typeof(global::System.Collections.ObjectModel.Collection<global::dalnefen.Toolkit14.MenuItem>);
+            _typeTable[71] = typeof(global::dalnefen.Toolkit14.MenuItem);
+            _typeTable[72] = typeof(global::System.Type);
+            _typeTable[73] = typeof(global::System.Reflection.MemberInfo);
+            _typeTable[74] = typeof(global::GPTShellPage);
+            _typeTable[75] = typeof(global::Microsoft.UI.Xaml.Controls.Grid);
+            _typeTable[76] = typeof(global::ReportAIControl);
+            _typeTable[77] = typeof(global::LLaVAChatPage);
+            _typeTable[78] = typeof(global::NPStatusBarControl);
+            _typeTable[79] = typeof(global::ConvertCasePage);
+            _typeTable[80] = typeof(global::TPlayer.Views.DLAddNewPage);
+            _typeTable[81] = typeof(global::WhisperUI.Apps.Downloader.IDGroupDataTemplateSelector);
+            _typeTable[82] = typeof(global::TPlayer.Controls.DLItemControl);
+            _typeTable[83] = typeof(global::TPlayer.Controls.IDLItem);
+            _typeTable[84] = typeof(global::TPlayer.Views.DLHomePage);
+            _typeTable[85] = typeof(global::ParallaxGalleryControl.ProgressBarBits);
+            _typeTable[86] = typeof(global::ByteToColorConverter);
+            _typeTable[87] = typeof(global::Microsoft.UI.Xaml.UIElement);
+            _typeTable[88] = typeof(global::GlyphConverter);
+            _typeTable[89] = typeof(global::TPlayer.Controls.DLItemFileControl);
+            _typeTable[90] = typeof(global::TPlayer.Controls.IDLItemFile);
+            _typeTable[91] = typeof(global::TPlayer.Views.DLItemDetailPage);
+            _typeTable[92] = typeof(global::TPlayer.Views.DLItemsPage);
+            _typeTable[93] = typeof(global::TPlayer.Views.DLNewPage);
+            _typeTable[94] = typeof(global::DLSettingsPage);
+            _typeTable[95] = typeof(global::LogoLeftTopControl);
+            _typeTable[96] = typeof(global::DLStatusBarControl);
+            _typeTable[97] = typeof(global::DLShellPage);
+            _typeTable[98] = typeof(global::Microsoft.UI.Xaml.Controls.ImageIcon);
+            _typeTable[99] = typeof(global::Microsoft.UI.Xaml.Media.ImageSource);
+            _typeTable[100] = typeof(global::FloatWindow);
+            _typeTable[101] = typeof(global::Microsoft.UI.Xaml.Window);
+            _typeTable[102] = typeof(global::TPlayer.Views.PodcastExplorePage);
+            _typeTable[103] = typeof(global::TPlayer.Views.FRPUIPage);
+            _typeTable[104] = typeof(global::NotepadPage);
+            _typeTable[105] = typeof(global::PasswordHello.NullToVisiblityConverter);
+            _typeTable[106] = typeof(global::PasswordHello.NullToBoolConverter);
+            _typeTable[107] = typeof(global::PasswordHello.PasswordConverter);
+            _typeTable[108] = typeof(global::PasswordHello.DeviceFamilyTrigger);
+            _typeTable[109] = typeof(global::Microsoft.UI.Xaml.StateTriggerBase);
+            _typeTable[110] = typeof(global::WhisperUI.PassMainPage);
+            _typeTable[111] = typeof(global::WhisperUI.PassMainPage.DeviceFamily);
+            _typeTable[112] = typeof(global::PinPage);
+            _typeTable[113] = typeof(global::TimeSpanTimeSpanDoubleValueConverter);
+            _typeTable[114] = typeof(global::LogoModelControl);
+            _typeTable[115] = typeof(global::BatchPhotoFacePage);
+            _typeTable[116] = typeof(global::BatchPhotoPage);
+            _typeTable[117] = typeof(global::FaceClonePage);
+            _typeTable[118] = typeof(global::FaceFusionPage);
+            _typeTable[119] = typeof(global::FaceFusionWebPage);
+            _typeTable[120] = typeof(global::LogoLeftTopLargeControl);
+            _typeTable[121] = typeof(global::FaceSwapPage);
+            _typeTable[122] = typeof(global::ChatImageBubbleControl);
+            _typeTable[123] = typeof(global::PhotoMakerPage);
+            _typeTable[124] = typeof(global::VideoMakerPage);
+            _typeTable[125] = typeof(global::Microsoft.UI.Xaml.Controls.Expander);
+            _typeTable[126] = typeof(global::Microsoft.UI.Xaml.Controls.ExpandDirection);
+            _typeTable[127] = typeof(global::Microsoft.UI.Xaml.Controls.ExpanderTemplateSettings);
+            _typeTable[128] = typeof(global::ModelStyleControl);
+            _typeTable[129] = typeof(global::FasterWhisperPage);
+            _typeTable[130] = typeof(global::NssmControl);
+            _typeTable[131] = typeof(global::TimeSpanToDoubleConverter);
+            _typeTable[132] = typeof(global::FloatToDoubleConverter);
+            _typeTable[133] = typeof(global::VideoPlayerPage);
+            _typeTable[134] = typeof(global::MainWindow);
+            _typeTable[135] = typeof(global::FFmpegInteropX.VideoEffectConfiguration);
+            _typeTable[136] = typeof(global::FFmpegInteropX.MediaSourceConfig);
+            _typeTable[137] = typeof(global::WhisperUI.Apps.Downloader.YoutubePage);
+            _typeTable[138] = typeof(global::BuyProControl);
+            _typeTable[139] = typeof(global::CodeEditorControl);
+            _typeTable[140] = typeof(global::CommunityToolkit.WinUI.UI.VisualExtensions);
+            _typeTable[141] = typeof(global::HomePageHeaderImage);
+            _typeTable[142] = typeof(global::DocumentControl);
+            _typeTable[143] = typeof(global::IxrevikCodePermissionDialog);
+            _typeTable[144] = typeof(global::Microsoft.UI.Xaml.Controls.ContentDialog);
+            _typeTable[145] = typeof(global::IxrevikCodeAskUserDialog);
+            _typeTable[146] = typeof(global::IxrevikCodeClaudeLoginDialog);
+            _typeTable[147] = typeof(global::IxrevikCodeCodexLoginDialog);
+            _typeTable[148] = typeof(global::AIQuickTranslatorPage);
+            _typeTable[149] = typeof(global::AddWordPage);
+            _typeTable[150] = typeof(global::Microsoft.UI.Xaml.Controls.RadioButtons);
+            _typeTable[151] = typeof(global::System.Collections.Generic.IList<global::System.Object>);
+            _typeTable[152] = typeof(global::AIOCRPage);
+            _typeTable[153] = typeof(global::AIImageQnAPage);
+            _typeTable[154] = typeof(global::AIFFmpegPage);
+            _typeTable[155] = typeof(global::AIFFmpegPageViewModel);
+            _typeTable[156] = typeof(global::dalnefen.Toolkit14.ViewModelBase);
+            _typeTable[157] = typeof(global::ThemeColorViewModel);
+            _typeTable[158] = typeof(global::AIMediaToolkitPage);
+            _typeTable[159] = typeof(global::AIMediaToolkitPageViewModel);
+            _typeTable[160] = typeof(global::HelloWorldPage);
+            _typeTable[161] = typeof(global::AIPowerShellPage);
+            _typeTable[162] = typeof(global::Microsoft.UI.Xaml.Controls.RadioMenuFlyoutItem);
+            _typeTable[163] = typeof(global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem);
+            _typeTable[164] = typeof(global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem);
+            _typeTable[165] = typeof(global::IxrevikCodePage);
+            _typeTable[166] = typeof(global::AIDesktopOrganizerPage);
+            _typeTable[167] = typeof(global::DesktopOTPAuthenticatorPage);
+            _typeTable[168] = typeof(global::AddOTPAccountDialog);
+            _typeTable[169] = typeof(global::TreemapControl);
+            _typeTable[170] = typeof(global::ScanNode);
+            _typeTable[171] = typeof(global::FastDiskAnalyzerPage);
+            _typeTable[172] = typeof(global::SpeedDownloadManagerPage);
+            _typeTable[173] = typeof(global::AIAudioCleanerPage);
+            _typeTable[174] = typeof(global::AISmartBackgroundRemovePage);
+            _typeTable[175] = typeof(global::Microsoft.UI.Xaml.Controls.SelectorBar);
+            _typeTable[176] = typeof(global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.Controls.SelectorBarItem>);
+            _typeTable[177] = typeof(global::Microsoft.UI.Xaml.Controls.SelectorBarItem);
+            _typeTable[178] = typeof(global::Microsoft.UI.Xaml.Controls.ItemContainer);
+            _typeTable[179] = typeof(global::AIFaceBlendPage);
+            _typeTable[180] = typeof(global::IxrevikCodeSettingsV2Dialog);
+            _typeTable[181] = typeof(global::ResumeSessionDialog);
+            _typeTable[182] = typeof(global::System.Collections.ObjectModel.ObservableCollection<global::SessionPreviewItem>);
+            _typeTable[183] = typeof(global::System.Collections.ObjectModel.Collection<global::SessionPreviewItem>);
+            _typeTable[184] = typeof(global::SessionPreviewItem);
+            _typeTable[185] = typeof(global::System.DateTime);
+            _typeTable[186] = typeof(global::Microsoft.UI.Xaml.Controls.NumberBox);
+            _typeTable[187] = typeof(global::Microsoft.UI.Xaml.Controls.NumberBoxSpinButtonPlacementMode);
+            _typeTable[188] = typeof(global::Windows.Globalization.NumberFormatting.INumberFormatter2);
+            _typeTable[189] = typeof(global::Microsoft.UI.Xaml.Media.SolidColorBrush);
+            _typeTable[190] = typeof(global::Microsoft.UI.Xaml.TextReadingOrder);
+            _typeTable[191] = typeof(global::Microsoft.UI.Xaml.Controls.NumberBoxValidationMode);
+            _typeTable[192] = typeof(global::AISSHPage);
+            _typeTable[193] = typeof(global::AIAskTubePage);
+            _typeTable[194] = typeof(global::AIAskTubePageViewModel);
+            _typeTable[195] = typeof(global::AIDOCXQnAPage);
+            _typeTable[196] = typeof(global::AIDOCXQnAPageViewModel);
+            _typeTable[197] = typeof(global::DocumentQnAViewModelBase<global::DOCXFileItem, global::DOCXQnAChatMessage, global::WhisperUI.Services.IAIDOCXQnAService>);
+            _typeTable[198] = typeof(global::AIXLSXQnAPage);
+            _typeTable[199] = typeof(global::AIXLSXQnAPageViewModel);
+            _typeTable[200] = typeof(global::DocumentQnAViewModelBase<global::XLSXFileItem, global::XLSXQnAChatMessage, global::WhisperUI.Services.IAIXLSXQnAService>);
+            _typeTable[201] = typeof(global::AIPPTXQnAPage);
+            _typeTable[202] = typeof(global::AIPPTXQnAPageViewModel);
+            _typeTable[203] = typeof(global::DocumentQnAViewModelBase<global::PPTXFileItem, global::PPTXQnAChatMessage, global::WhisperUI.Services.IAIPPTXQnAService>);
+            _typeTable[204] = typeof(global::AIPDFQnAPage);
+            _typeTable[205] = typeof(global::AIPDFQnAPageViewModel);
+            _typeTable[206] = typeof(global::DocumentQnAViewModelBase<global::PDFFileItem, global::PDFQnAChatMessage, global::WhisperUI.Services.IAIPDFQnAService>);
+            _typeTable[207] = typeof(global::AITextTranslatorPage);
+            _typeTable[208] = typeof(global::AIPDFGeneratorPage);
+            _typeTable[209] = typeof(global::AIDOCXGeneratorPage);
+            _typeTable[210] = typeof(global::AIXLSXGeneratorPage);
+            _typeTable[211] = typeof(global::AIPPTXGeneratorPage);
+            _typeTable[212] = typeof(global::System.Int64);
+            _typeTable[213] = typeof(global::AICurrencyPage);
+            _typeTable[214] = typeof(global::AICocktailsEssentialsPage);
+            _typeTable[215] = typeof(global::CurrencySelectionDialog);
+            _typeTable[216] = typeof(global::CurrencySelectionDialogViewModel);
+            _typeTable[217] = typeof(global::AppSelectionPage);
+            _typeTable[218] = typeof(global::Aria2NgPage);
+            _typeTable[219] = typeof(global::TimelineBlocksControl);
+            _typeTable[220] = typeof(global::System.Collections.ObjectModel.ObservableCollection<global::TTSMessageBlock>);
+            _typeTable[221] = typeof(global::System.Collections.ObjectModel.Collection<global::TTSMessageBlock>);
+            _typeTable[222] = typeof(global::TTSMessageBlock);
+            _typeTable[223] = typeof(global::System.Func<global::TTSMessageBlock, global::System.Threading.Tasks.Task>);
+            _typeTable[224] = typeof(global::System.MulticastDelegate);
+            _typeTable[225] = typeof(global::System.Delegate);
+            _typeTable[226] = typeof(global::TTSMessageBlock[]);
+            _typeTable[227] = typeof(global::System.Array);
+            _typeTable[228] = typeof(global::TTSProject);
+            _typeTable[229] = typeof(global::ChatTTSPage);
+            _typeTable[230] = typeof(global::SmallHeaderTile);
+            _typeTable[231] = typeof(global::DictationPage);
+            _typeTable[232] = typeof(global::EditorPage);
+            _typeTable[233] = typeof(global::FasterSpeakerPage);
+            _typeTable[234] = typeof(global::FasterTTSPage);
+            _typeTable[235] = typeof(global::HeicConversionPage);
+            _typeTable[236] = typeof(global::HeicHomePage);
+            _typeTable[237] = typeof(global::HeicShellPage);
+            _typeTable[238] = typeof(global::MessageBarControl);
+            _typeTable[239] = typeof(global::HTTPPage);
+            _typeTable[240] = typeof(global::ImageUpscalerPage);
+            _typeTable[241] = typeof(global::ImagineItPage);
+            _typeTable[242] = typeof(global::AITinyBananaPage);
+            _typeTable[243] = typeof(global::AIPhotoGeneratorPage);
+            _typeTable[244] = typeof(global::AIVoiceTypingPage);
+            _typeTable[245] = typeof(global::AIVoiceTypingPageViewModel);
+            _typeTable[246] = typeof(global::AIMeetingNotesPage);
+            _typeTable[247] = typeof(global::BoolToVisibilityConverter);
+            _typeTable[248] = typeof(global::InverseBoolToVisibilityConverter);
+            _typeTable[249] = typeof(global::AIBatchImageResizerPage);
+            _typeTable[250] = typeof(global::AIVideoCreatorPage);
+            _typeTable[251] = typeof(global::AIVideoFrameRateEnhancherPage);
+            _typeTable[252] = typeof(global::AIPhotoOpsPage);
+            _typeTable[253] = typeof(global::SQLDatabaseExporterPage);
+            _typeTable[254] = typeof(global::SQLExporterConnectionSettingsDialog);
+            _typeTable[255] = typeof(global::EmailExporterPage);
+            _typeTable[256] = typeof(global::PersonalMailServerPage);
+            _typeTable[257] = typeof(global::PersonalDNSServerPage);
+            _typeTable[258] = typeof(global::EmailConnectionSettingsDialog);
+            _typeTable[259] = typeof(global::AISQLQueryBuilderPage);
+            _typeTable[260] = typeof(global::SQLConnectionSettingsDialog);
+            _typeTable[261] = typeof(global::ImmerseWindow);
+            _typeTable[262] = typeof(global::BooleanToVisiblityConverter);
+            _typeTable[263] = typeof(global::BoolToBrushIWConverter);
+            _typeTable[264] = typeof(global::BoolReverveConverter);
+            _typeTable[265] = typeof(global::PositiveConverter);
+            _typeTable[266] = typeof(global::CountListConverter);
+            _typeTable[267] = typeof(global::ExampleConverter);
+            _typeTable[268] = typeof(global::ColorConverter);
+            _typeTable[269] = typeof(global::NullToVisiblityXConverter);
+            _typeTable[270] = typeof(global::OneStringToVisiblityConverter);
+            _typeTable[271] = typeof(global::IWMainPage);
+            _typeTable[272] = typeof(global::WordDetails);
+            _typeTable[273] = typeof(global::Word);
+            _typeTable[274] = typeof(global::LearningPage);
+            _typeTable[275] = typeof(global::ListItemSelectorControl);
+            _typeTable[276] = typeof(global::FastTTSItem);
+            _typeTable[277] = typeof(global::LiveDictationPage);
+            _typeTable[278] = typeof(global::LiveHomePage);
+            _typeTable[279] = typeof(global::MagnetIOPage);
+            _typeTable[280] = typeof(global::Base64DecodeEncodePage);
+            _typeTable[281] = typeof(global::LogoControl);
+            _typeTable[282] = typeof(global::ParallaxGalleryControl.FuncConverter);
+            _typeTable[283] = typeof(global::ParallaxGalleryControl.GenericJSON2Control);
+            _typeTable[284] = typeof(global::Newtonsoft.Json.Linq.JObject);
+            _typeTable[285] = typeof(global::Newtonsoft.Json.Linq.JContainer);
+            _typeTable[286] = typeof(global::Newtonsoft.Json.Linq.JToken);
+            _typeTable[287] = typeof(global::Newtonsoft.Json.Linq.JTokenType);
+            _typeTable[288] = typeof(global::ParallaxGalleryControl.GenericJSONControl);
+            _typeTable[289] = typeof(global::ParallaxGalleryControl.MediaSessionControl);
+            _typeTable[290] = typeof(global::ParallaxGalleryControl.MediaIndexConfigControl);
+            _typeTable[291] = typeof(global::ParallaxGalleryControl.ParallaxGallery);
+            _typeTable[292] = typeof(global::Microsoft.UI.Xaml.Controls.ScrollViewer);
+            _typeTable[293] = typeof(global::System.String[]);
+            _typeTable[294] = typeof(global::Microsoft.UI.Xaml.Thickness);
+            _typeTable[295] = typeof(global::ParallaxGalleryControl.SampleControl);
+            _typeTable[296] = typeof(global::ParallaxGalleryControl.ButtonCellControl);
+            _typeTable[297] = typeof(global::dalnefen.Toolkit14.SetttingsGroup.Item);
+            _typeTable[298] = typeof(global::ParallaxGalleryControl.DefaultCellControl);
+            _typeTable[299] = typeof(global::ParallaxGalleryControl.IconCellControl);
+            _typeTable[300] = typeof(global::ParallaxGalleryControl.IconFontCellControl);
+            _typeTable[301] = typeof(global::ParallaxGalleryControl.InputCellControl);
+            _typeTable[302] = typeof(global::System.Single);
+            _typeTable[303] = typeof(global::ParallaxGalleryControl.ITranslatable);
+            _typeTable[304] = typeof(global::ParallaxGalleryControl.MultiValueCellControl);
+            _typeTable[305] = typeof(global::ParallaxGalleryControl.MultiValueEXTCellControl);
+            _typeTable[306] = typeof(global::ParallaxGalleryControl.MultiValueEXTSelectorControl);
+            _typeTable[307] = typeof(global::System.Collections.Generic.List<global::dalnefen.Toolkit14.SetttingsGroup.Item>);
+            _typeTable[308] = typeof(global::dalnefen.Toolkit14.AdvanceMenu);
+            _typeTable[309] = typeof(global::dalnefen.Toolkit14.PlatformExtension);
+            _typeTable[310] = typeof(global::dalnefen.Toolkit14.SetttingsGroup);
+            _typeTable[311] = typeof(global::dalnefen.Toolkit14.Translatable);
+            _typeTable[312] = typeof(global::System.Collections.Generic.Dictionary<string, string>);
+            _typeTable[313] = typeof(global::ParallaxGalleryControl.SettingsGridViewController);
+            _typeTable[314] = typeof(global::System.Action<global::dalnefen.Toolkit14.SetttingsGroup>);
+            _typeTable[315] = typeof(global::ParallaxGalleryControl.SettingsUINavigationController);
+            _typeTable[316] = typeof(global::System.Func<global::System.Threading.Tasks.Task>);
+            _typeTable[317] = typeof(global::Microsoft.UI.Xaml.GridLength);
+            _typeTable[318] = typeof(global::ParallaxGalleryControl.IIndicator);
+            _typeTable[319] = typeof(global::System.Action);
+            _typeTable[320] = typeof(global::ParallaxGalleryControl.SettingsViewController);
+            _typeTable[321] = typeof(global::ParallaxGalleryControl.TimeSpanCellControl);
+            _typeTable[322] = typeof(global::ParallaxGalleryControl.ScaleConverter);
+            _typeTable[323] = typeof(global::ParallaxGalleryControl.SelectedTextColorConverter);
+            _typeTable[324] = typeof(global::ParallaxGalleryControl.TabViewControl);
+            _typeTable[325] = typeof(global::System.Collections.ObjectModel.ObservableCollection<global::ParallaxGalleryControl.TabViewItem>);
+            _typeTable[326] = typeof(global::System.Collections.ObjectModel.Collection<global::ParallaxGalleryControl.TabViewItem>);
+            _typeTable[327] = typeof(global::ParallaxGalleryControl.TabViewItem);
+            _typeTable[328] = typeof(global::System.Func<global::Microsoft.UI.Xaml.UIElement>);
+            _typeTable[329] = typeof(global::System.Nullable<global::System.Double>);
+            _typeTable[330] = typeof(global::Microsoft.UI.Xaml.CornerRadius);
+            _typeTable[331] = typeof(global::ParallaxGalleryControl.TabViewIconControl);
+            _typeTable[332] = typeof(global::ParallaxGalleryControl.TabViewItemControl);
+            _typeTable[333] = typeof(global::BlankPage);
+            _typeTable[334] = typeof(global::BlurSheetControl);
+            _typeTable[335] = typeof(global::System.Collections.ObjectModel.ObservableCollection<global::MoviesFinder.SelectionItem>);
+            _typeTable[336] = typeof(global::System.Collections.ObjectModel.Collection<global::MoviesFinder.SelectionItem>);
+            _typeTable[337] = typeof(global::MoviesFinder.SelectionItem);
+            _typeTable[338] = typeof(global::System.Action<global::MoviesFinder.SelectionItem>);
+            _typeTable[339] = typeof(global::CastingControl);
+            _typeTable[340] = typeof(global::ColorControl);
+            _typeTable[341] = typeof(global::ContinueControl);
+            _typeTable[342] = typeof(global::IContinueItem);
+            _typeTable[343] = typeof(global::Microsoft.UI.Xaml.HorizontalAlignment);
+            _typeTable[344] = typeof(global::Microsoft.UI.Xaml.VerticalAlignment);
+            _typeTable[345] = typeof(global::Microsoft.UI.Xaml.Controls.TeachingTip);
+            _typeTable[346] = typeof(global::Microsoft.UI.Xaml.Controls.TeachingTipPlacementMode);
+            _typeTable[347] = typeof(global::Microsoft.UI.Xaml.Style);
+            _typeTable[348] = typeof(global::Microsoft.UI.Xaml.Controls.TeachingTipHeroContentPlacementMode);
+            _typeTable[349] = typeof(global::Microsoft.UI.Xaml.Controls.TeachingTipTailVisibility);
+            _typeTable[350] = typeof(global::Microsoft.UI.Xaml.Controls.TeachingTipTemplateSettings);
+            _typeTable[351] = typeof(global::CoverCastControl);
+            _typeTable[352] = typeof(global::ICastItem);
+            _typeTable[353] = typeof(global::CoverCollectionControl);
+            _typeTable[354] = typeof(global::dalnefen.Toolkit14.CollectionItem);
+            _typeTable[355] = typeof(global::MovieBasicToRatingsConverter);
+            _typeTable[356] = typeof(global::CoverControl);
+            _typeTable[357] = typeof(global::IIMDbItem);
+            _typeTable[358] = typeof(global::IMovieBasic);
+            _typeTable[359] = typeof(global::CoverPicControl);
+            _typeTable[360] = typeof(global::CoverProductionControl);
+            _typeTable[361] = typeof(global::MoviesFinder.CollectionPlaylist);
+            _typeTable[362] = typeof(global::DialogControl);
+            _typeTable[363] = typeof(global::DocumentPage);
+            _typeTable[364] = typeof(global::DownloadItemControl);
+            _typeTable[365] = typeof(global::IDownloadAbleItemNova);
+            _typeTable[366] = typeof(global::DroidFrameControl);
+            _typeTable[367] = typeof(global::Microsoft.UI.Xaml.Controls.Frame);
+            _typeTable[368] = typeof(global::DroidRootPage);
+            _typeTable[369] = typeof(global::DropdownControl);
+            _typeTable[370] = typeof(global::ProgressRingControl);
+            _typeTable[371] = typeof(global::EditProfilesPage);
+            _typeTable[372] = typeof(global::EpisodeControl);
+            _typeTable[373] = typeof(global::dalnefen.Toolkit14.EpisodeItem);
+            _typeTable[374] = typeof(global::ExploreAvatarPage);
+            _typeTable[375] = typeof(global::ExploreByTypeControl);
+            _typeTable[376] = typeof(global::FlipPictureControl);
+            _typeTable[377] = typeof(global::GenreControl);
+            _typeTable[378] = typeof(global::dalnefen.Toolkit14.IdValue);
+            _typeTable[379] = typeof(global::dalnefen.Toolkit14.IdValue[]);
+            _typeTable[380] = typeof(global::MoviesFinder.IItem[]);
+            _typeTable[381] = typeof(global::dalnefen.Toolkit14.PlaylistSpotlight[]);
+            _typeTable[382] = typeof(global::dalnefen.Toolkit14.PlaylistSpotlight);
+            _typeTable[383] = typeof(global::HeaderdHListControl);
+            _typeTable[384] = typeof(global::System.Nullable<global::Windows.Foundation.Size>);
+            _typeTable[385] = typeof(global::Windows.Foundation.Size);
+            _typeTable[386] = typeof(global::System.Nullable<global::System.Int32>);
+            _typeTable[387] = typeof(global::System.Collections.Concurrent.ConcurrentQueue<global::MoviesFinder.IItem>);
+            _typeTable[388] = typeof(global::System.Collections.ObjectModel.ObservableCollection<global::MoviesFinder.IItem>);
+            _typeTable[389] = typeof(global::System.Collections.ObjectModel.Collection<global::MoviesFinder.IItem>);
+            _typeTable[390] = typeof(global::MoviesFinder.IItem);
+            _typeTable[391] = typeof(global::AssistantMaxChatPage);
+            _typeTable[392] = typeof(global::Llama2ChatPage);
+            _typeTable[393] = typeof(global::GemmaAIChatPage);
+            _typeTable[394] = typeof(global::LoginPage);
+            _typeTable[395] = typeof(global::LogoToolControl);
+            _typeTable[396] = typeof(global::MediaInfoPagePage);
+            _typeTable[397] = typeof(global::MediaInfoSrtPage);
+            _typeTable[398] = typeof(global::MediaPlayerFFControl);
+            _typeTable[399] = typeof(global::MegaZoomPage);
+            _typeTable[400] = typeof(global::MembershipControl);
+            _typeTable[401] = typeof(global::dalnefen.Toolkit14.Membership);
+            _typeTable[402] = typeof(global::MessageBarPage);
+            _typeTable[403] = typeof(global::ModelsPage);
+            _typeTable[404] = typeof(global::NullToVisiblityConverter);
+            _typeTable[405] = typeof(global::IMDbMetaStringToTextBlockConverter);
+            _typeTable[406] = typeof(global::IMDbToRatingsConverter);
+            _typeTable[407] = typeof(global::SplitToLinesConverter);
+            _typeTable[408] = typeof(global::BoolToGlyphConverter);
+            _typeTable[409] = typeof(global::MovieSpecControl);
+            _typeTable[410] = typeof(global::dalnefen.Toolkit14.TitleSpecs);
+            _typeTable[411] = typeof(global::MovieDetailPage);
+            _typeTable[412] = typeof(global::System.Collections.ObjectModel.ObservableCollection<global::dalnefen.ScorpioPlayer.Core.IMDb.Crew>);
+            _typeTable[413] = typeof(global::System.Collections.ObjectModel.Collection<global::dalnefen.ScorpioPlayer.Core.IMDb.Crew>);
+            _typeTable[414] = typeof(global::dalnefen.ScorpioPlayer.Core.IMDb.Crew);
+            _typeTable[415] = typeof(global::dalnefen.ScorpioPlayer.Core.IMDb.TMDbPerson);
+            _typeTable[416] = typeof(global::dalnefen.Toolkit14.TheFile);
+            _typeTable[417] = typeof(global::MultiplePickerControl);
+            _typeTable[418] = typeof(global::NetworkPage);
+            _typeTable[419] = typeof(global::NewProfileControl);
+            _typeTable[420] = typeof(global::MoviesFinder.ProfileItem);
+            _typeTable[421] = typeof(global::NewProjectControl);
+            _typeTable[422] = typeof(global::NoDataControl);
+            _typeTable[423] = typeof(global::PathsControl);
+            _typeTable[424] = typeof(global::WhisperUI.Apps.PDFConverter.PDFConvertDialog);
+            _typeTable[425] = typeof(global::WhisperUI.Apps.PDFConverter.IRelativeProgressBar);
+            _typeTable[426] = typeof(global::System.Func<global::System.Threading.Tasks.Task<global::System.Boolean>>);
+            _typeTable[427] = typeof(global::PDFHomePage);
+            _typeTable[428] = typeof(global::PersonPage);
+            _typeTable[429] = typeof(global::PhoneStorageControl);
+            _typeTable[430] = typeof(global::PlaybackButtonControl);
+            _typeTable[431] = typeof(global::PlaylistSwitherControl);
+            _typeTable[432] = typeof(global::IUIElementPresenter);
+            _typeTable[433] = typeof(global::ProfileControl);
+            _typeTable[434] = typeof(global::ProfileDetailControl);
+            _typeTable[435] = typeof(global::ProfileEditPage);
+            _typeTable[436] = typeof(global::QuestionsPresetTile);
+            _typeTable[437] = typeof(global::Microsoft.UI.Xaml.Media.AcrylicBrush);
+            _typeTable[438] = typeof(global::Microsoft.UI.Xaml.Media.XamlCompositionBrushBase);
+            _typeTable[439] = typeof(global::Windows.UI.Color);
+            _typeTable[440] = typeof(global::RootPage);
+            _typeTable[441] = typeof(global::SettingsPage);
+            _typeTable[442] = typeof(global::SettingsSMSPage);
+            _typeTable[443] = typeof(global::ShellIWPage);
+            _typeTable[444] = typeof(global::ShellMainPage);
+            _typeTable[445] = typeof(global::ShellPage);
+            _typeTable[446] = typeof(global::Microsoft.UI.Xaml.Controls.NavigationView);
+            _typeTable[447] = typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewPaneDisplayMode);
+            _typeTable[448] = typeof(global::Microsoft.UI.Xaml.Controls.AutoSuggestBox);
+            _typeTable[449] = typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewDisplayMode);
+            _typeTable[450] = typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewBackButtonVisible);
+            _typeTable[451] = typeof(global::Microsoft.UI.Xaml.Controls.StyleSelector);
+            _typeTable[452] = typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewOverflowLabelMode);
+            _typeTable[453] = typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewSelectionFollowsFocus);
+            _typeTable[454] = typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewShoulderNavigationEnabled);
+            _typeTable[455] = typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewTemplateSettings);
+            _typeTable[456] = typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewItem);
+            _typeTable[457] = typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewItemBase);
+            _typeTable[458] = typeof(global::ShellPSPage);
+            _typeTable[459] = typeof(global::SkeletonHomeControl);
+            _typeTable[460] = typeof(global::SoftDeckButtonControl);
+            _typeTable[461] = typeof(global::SoftDeckIconPickerControl);
+            _typeTable[462] = typeof(global::Microsoft.UI.Xaml.Controls.DropDownButton);
+            _typeTable[463] = typeof(global::Microsoft.UI.Xaml.Controls.ColorPicker);
+            _typeTable[464] = typeof(global::Microsoft.UI.Xaml.Controls.ColorSpectrumComponents);
+            _typeTable[465] = typeof(global::Microsoft.UI.Xaml.Controls.ColorSpectrumShape);
+            _typeTable[466] = typeof(global::System.Nullable<global::Windows.UI.Color>);
+            _typeTable[467] = typeof(global::SoftDeckPage);
+            _typeTable[468] = typeof(global::SoftDeckPluginCloseControl);
+            _typeTable[469] = typeof(global::SoftDeckPluginOpenControl);
+            _typeTable[470] = typeof(global::SoftDeckPluginPowershellControl);
+            _typeTable[471] = typeof(global::SoftDeckPluginWebsiteControl);
+            _typeTable[472] = typeof(global::SpotlightControl);
+            _typeTable[473] = typeof(global::StableDiffusionPage);
+            _typeTable[474] = typeof(global::TPlayer.Views.SubhubPage);
+            _typeTable[475] = typeof(global::SubscriptionPage);
+            _typeTable[476] = typeof(global::SubtitleGeneratorPage);
+            _typeTable[477] = typeof(global::TCPIPPage);
+            _typeTable[478] = typeof(global::TheContentDialog);
+            _typeTable[479] = typeof(global::TimeSpanDouble);
+            _typeTable[480] = typeof(global::TimeSpanTick);
+            _typeTable[481] = typeof(global::ZStackLayout);
+            _typeTable[482] = typeof(global::Microsoft.UI.Xaml.Controls.NonVirtualizingLayout);
+            _typeTable[483] = typeof(global::TranscribePage);
+            _typeTable[484] = typeof(global::TranslateGPTPage);
+            _typeTable[485] = typeof(global::TranslatePage);
+            _typeTable[486] = typeof(global::UTCNowPage);
+            _typeTable[487] = typeof(global::DownloadStationForSynologyPage);
+            _typeTable[488] = typeof(global::WhisperUI.Views.TSQLFormatterPage);
+            _typeTable[489] = typeof(global::WhisperUI.Views.TSQLFormatterPageViewModel);
+            _typeTable[490] = typeof(global::TranslateProPage);
+            _typeTable[491] = typeof(global::TTSBlockControl);
+            _typeTable[492] = typeof(global::TTSCreateVoiceControl);
+            _typeTable[493] = typeof(global::TTSHomePage);
+            _typeTable[494] = typeof(global::TTSShellPage);
+            _typeTable[495] = typeof(global::TTSSpeakerPage);
+            _typeTable[496] = typeof(global::TTSVoicePage);
+            _typeTable[497] = typeof(global::UINavigationPage);
+            _typeTable[498] = typeof(global::UserPage);
+            _typeTable[499] = typeof(global::System.Collections.ObjectModel.ObservableCollection<global::UserPageMenu>);
+            _typeTable[500] = typeof(global::System.Collections.ObjectModel.Collection<global::UserPageMenu>);
+            _typeTable[501] = typeof(global::UserPageMenu);
+            _typeTable[502] = typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Microsoft.UI.Xaml.UIElement>);
+            _typeTable[503] = typeof(global::System.Collections.ObjectModel.Collection<global::Microsoft.UI.Xaml.UIElement>);
+            _typeTable[504] = typeof(global::UserProfilesControl);
+            _typeTable[505] = typeof(global::VideoUpscalerPage);
+            _typeTable[506] = typeof(global::VoiceClonePage);
+            _typeTable[507] = typeof(global::VoiceMakerPage);
+            _typeTable[508] = typeof(global::Microsoft.UI.Xaml.Controls.WebView2);
+            _typeTable[509] = typeof(global::Microsoft.Web.WebView2.Core.CoreWebView2);
+            _typeTable[510] = typeof(global::System.Uri);
+            _typeTable[511] = typeof(global::WebViewPage);
+            _typeTable[512] = typeof(global::WrapHListControl);
+            _typeTable[513] = typeof(global::System.Collections.Generic.Queue<global::MoviesFinder.IItem>);
+            _typeTable[514] = typeof(global::TPlayer.Views.YtDlpPage);
+            _typeTable[515] = typeof(global::Microsoft.UI.Xaml.Controls.TreeViewNode);
+            _typeTable[516] = typeof(global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.Controls.TreeViewNode>);
+        }
+
+        // A member is resolved on the type that declares it: its public property, or for an attached
+        // member the static Get/Set pair on that type.
+        private global::Microsoft.UI.Xaml.Markup.IXamlMember CreateXamlMember(string longMemberName)
+        {
+            int dot = longMemberName.LastIndexOf('.');
+            if (dot <= 0)
+            {
+                return null;
+            }
+            var declaringType = GetXamlTypeByName(longMemberName.Substring(0, dot));
+            if (declaringType == null)
+            {
+                return null;
+            }
+            string memberName = longMemberName.Substring(dot + 1);
+            global::System.Type type = declaringType.UnderlyingType;
+            var flags = global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly;
+            global::System.Reflection.PropertyInfo property = type.GetProperty(memberName, flags);
+            if (property != null)
+            {
+                return new XamlMember(this, memberName, type, property, null, null);
+            }
+            var staticFlags = global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static;
+            global::System.Reflection.MethodInfo getter = type.GetMethod("Get" + memberName, staticFlags);
+            if (getter == null || getter.GetParameters().Length != 1)
+            {
+                return null;
+            }
+            return new XamlMember(this, memberName, type, null, getter, type.GetMethod("Set" + memberName, staticFlags));
+        }
+
         private int LookupTypeIndexByName(string typeName)
         {
             if (_typeNameTable == null)
@@ -109,7 +1309,7 @@ namespace WhisperUI.Platform_XamlTypeInfo
         private object Activate_106_NullToBoolConverter() { return new global::PasswordHello.NullToBoolConverter(); }
         private object Activate_107_PasswordConverter() { return new global::PasswordHello.PasswordConverter(); }
         private object Activate_108_DeviceFamilyTrigger() { return new global::PasswordHello.DeviceFamilyTrigger(); }
-        private object Activate_110_PassMainPage() { return new global::PassMainPage(); }
+        private object Activate_110_PassMainPage() { return new global::WhisperUI.PassMainPage(); }
         private object Activate_112_PinPage() { return new global::PinPage(); }
         private object Activate_113_TimeSpanTimeSpanDoubleValueConverter() { return new global::TimeSpanTimeSpanDoubleValueConverter(); }
         private object Activate_114_LogoModelControl() { return new global::LogoModelControl(); }
@@ -351,6 +1551,351 @@ namespace WhisperUI.Platform_XamlTypeInfo
         private object Activate_460_SoftDeckButtonControl() { return new global::SoftDeckButtonControl(); }
         private object Activate_461_SoftDeckIconPickerControl() { return new global::SoftDeckIconPickerControl(); }
         private object Activate_462_DropDownButton() { return new global::Microsoft.UI.Xaml.Controls.DropDownButton(); }
+        private object Activate_463_ColorPicker() { return new global::Microsoft.UI.Xaml.Controls.ColorPicker(); }
+        private object Activate_467_SoftDeckPage() { return new global::SoftDeckPage(); }
+        private object Activate_468_SoftDeckPluginCloseControl() { return new global::SoftDeckPluginCloseControl(); }
+        private object Activate_469_SoftDeckPluginOpenControl() { return new global::SoftDeckPluginOpenControl(); }
+        private object Activate_470_SoftDeckPluginPowershellControl() { return new global::SoftDeckPluginPowershellControl(); }
+        private object Activate_471_SoftDeckPluginWebsiteControl() { return new global::SoftDeckPluginWebsiteControl(); }
+        private object Activate_472_SpotlightControl() { return new global::SpotlightControl(); }
+        private object Activate_473_StableDiffusionPage() { return new global::StableDiffusionPage(); }
+        private object Activate_474_SubhubPage() { return new global::TPlayer.Views.SubhubPage(); }
+        private object Activate_475_SubscriptionPage() { return new global::SubscriptionPage(); }
+        private object Activate_476_SubtitleGeneratorPage() { return new global::SubtitleGeneratorPage(); }
+        private object Activate_477_TCPIPPage() { return new global::TCPIPPage(); }
+        private object Activate_478_TheContentDialog() { return new global::TheContentDialog(); }
+        private object Activate_479_TimeSpanDouble() { return new global::TimeSpanDouble(); }
+        private object Activate_480_TimeSpanTick() { return new global::TimeSpanTick(); }
+        private object Activate_481_ZStackLayout() { return new global::ZStackLayout(); }
+        private object Activate_482_NonVirtualizingLayout() { return new global::Microsoft.UI.Xaml.Controls.NonVirtualizingLayout(); }
+        private object Activate_483_TranscribePage() { return new global::TranscribePage(); }
+        private object Activate_484_TranslateGPTPage() { return new global::TranslateGPTPage(); }
+        private object Activate_485_TranslatePage() { return new global::TranslatePage(); }
+        private object Activate_486_UTCNowPage() { return new global::UTCNowPage(); }
+        private object Activate_487_DownloadStationForSynologyPage() { return new global::DownloadStationForSynologyPage(); }
+        private object Activate_488_TSQLFormatterPage() { return new global::WhisperUI.Views.TSQLFormatterPage(); }
+        private object Activate_490_TranslateProPage() { return new global::TranslateProPage(); }
+        private object Activate_491_TTSBlockControl() { return new global::TTSBlockControl(); }
+        private object Activate_492_TTSCreateVoiceControl() { return new global::TTSCreateVoiceControl(); }
+        private object Activate_493_TTSHomePage() { return new global::TTSHomePage(); }
+        private object Activate_494_TTSShellPage() { return new global::TTSShellPage(); }
+        private object Activate_495_TTSSpeakerPage() { return new global::TTSSpeakerPage(); }
+        private object Activate_496_TTSVoicePage() { return new global::TTSVoicePage(); }
+        private object Activate_497_UINavigationPage() { return new global::UINavigationPage(); }
+        private object Activate_498_UserPage() { return new global::UserPage(); }
+        private object Activate_500_Collection() { return new global::System.Collections.ObjectModel.Collection<global::UserPageMenu>(); }
+        private object Activate_501_UserPageMenu() { return new global::UserPageMenu(); }
+        private object Activate_503_Collection() { return new global::System.Collections.ObjectModel.Collection<global::Microsoft.UI.Xaml.UIElement>(); }
+        private object Activate_504_UserProfilesControl() { return new global::UserProfilesControl(); }
+        private object Activate_505_VideoUpscalerPage() { return new global::VideoUpscalerPage(); }
+        private object Activate_506_VoiceClonePage() { return new global::VoiceClonePage(); }
+        private object Activate_507_VoiceMakerPage() { return new global::VoiceMakerPage(); }
+        private object Activate_508_WebView2() { return new global::Microsoft.UI.Xaml.Controls.WebView2(); }
+        private object Activate_511_WebViewPage() { return new global::WebViewPage(); }
+        private object Activate_514_YtDlpPage() { return new global::TPlayer.Views.YtDlpPage(); }
+        private object Activate_515_TreeViewNode() { return new global::Microsoft.UI.Xaml.Controls.TreeViewNode(); }
+    }
+
+    internal class XamlSystemBaseType : global::Microsoft.UI.Xaml.Markup.IXamlType
+    {
+        string _fullName;
+        global::System.Type _underlyingType;
+
+        public XamlSystemBaseType(string fullName, global::System.Type underlyingType)
+        {
+            _fullName = fullName;
+            _underlyingType = underlyingType;
+        }
+
+        public string FullName { get { return _fullName; } }
+
+        public global::System.Type UnderlyingType
+        {
+            get
+            {
+                return _underlyingType;
+            }
+        }
+
+        virtual public global::Microsoft.UI.Xaml.Markup.IXamlType BaseType { get { throw new global::System.NotImplementedException(); } }
+        virtual public global::Microsoft.UI.Xaml.Markup.IXamlMember ContentProperty { get { throw new global::System.NotImplementedException(); } }
+        virtual public global::Microsoft.UI.Xaml.Markup.IXamlMember GetMember(string name) { throw new global::System.NotImplementedException(); }
+        virtual public bool IsArray { get { throw new global::System.NotImplementedException(); } }
+        virtual public bool IsCollection { get { throw new global::System.NotImplementedException(); } }
+        virtual public bool IsConstructible { get { throw new global::System.NotImplementedException(); } }
+        virtual public bool IsDictionary { get { throw new global::System.NotImplementedException(); } }
+        virtual public bool IsMarkupExtension { get { throw new global::System.NotImplementedException(); } }
+        virtual public bool IsBindable { get { throw new global::System.NotImplementedException(); } }
+        virtual public bool IsReturnTypeStub { get { throw new global::System.NotImplementedException(); } }
+        virtual public bool IsLocalType { get { throw new global::System.NotImplementedException(); } }
+        virtual public global::Microsoft.UI.Xaml.Markup.IXamlType ItemType { get { throw new global::System.NotImplementedException(); } }
+        virtual public global::Microsoft.UI.Xaml.Markup.IXamlType KeyType { get { throw new global::System.NotImplementedException(); } }
+        virtual public global::Microsoft.UI.Xaml.Markup.IXamlType BoxedType { get { throw new global::System.NotImplementedException(); } }
+        virtual public object ActivateInstance() { throw new global::System.NotImplementedException(); }
+        virtual public void AddToMap(object instance, object key, object item)  { throw new global::System.NotImplementedException(); }
+        virtual public void AddToVector(object instance, object item)  { throw new global::System.NotImplementedException(); }
+        virtual public void RunInitializer()   { throw new global::System.NotImplementedException(); }
+        virtual public object CreateFromString(string input)   { throw new global::System.NotImplementedException(); }
+    }
+
+    internal delegate object Activator();
+    internal delegate void StaticInitializer();
+    internal delegate void AddToCollection(object instance, object item);
+    internal delegate void AddToDictionary(object instance, object key, object item);
+    internal delegate object BoxInstanceMethod(object instance);
+
+    internal class XamlUserType : global::WhisperUI.Platform_XamlTypeInfo.XamlSystemBaseType
+    {
+        global::WhisperUI.Platform_XamlTypeInfo.XamlTypeInfoProvider _provider;
+        global::Microsoft.UI.Xaml.Markup.IXamlType _baseType;
+        global::Microsoft.UI.Xaml.Markup.IXamlType _boxedType;
+        bool _isLocalType;
+        bool _isReturnTypeStub;
+        bool _isMarkupExtension;
+        bool _isBindable;
+        string _contentPropertyName;
+        global::System.Collections.Generic.Dictionary<string, string> _memberNames;
+        global::System.Collections.Generic.Dictionary<string, object> _enumValues;
+
+        public XamlUserType(global::WhisperUI.Platform_XamlTypeInfo.XamlTypeInfoProvider provider, string fullName, global::System.Type fullType, global::Microsoft.UI.Xaml.Markup.IXamlType baseType)
+            :base(fullName, fullType)
+        {
+            _provider = provider;
+            _baseType = baseType;
+        }
+
+        // --- Interface methods ----
+
+        override public global::Microsoft.UI.Xaml.Markup.IXamlType BaseType { get { return _baseType; } }
+        override public bool IsArray { get { return false; } }
+        override public bool IsCollection { get { return (CollectionAdd != null); } }
+        override public bool IsConstructible { get { return (Activator != null); } }
+        override public bool IsDictionary { get { return (DictionaryAdd != null); } }
+        override public bool IsMarkupExtension { get { return _isMarkupExtension; } }
+        override public bool IsBindable { get { return _isBindable; } }
+        override public bool IsReturnTypeStub { get { return _isReturnTypeStub; } }
+        override public bool IsLocalType { get { return _isLocalType; } }
+        override public global::Microsoft.UI.Xaml.Markup.IXamlType BoxedType { get { return _boxedType; } }
+        override public global::Microsoft.UI.Xaml.Markup.IXamlType ItemType { get { return null; } }
+        override public global::Microsoft.UI.Xaml.Markup.IXamlType KeyType { get { return null; } }
+
+        override public global::Microsoft.UI.Xaml.Markup.IXamlMember ContentProperty
+        {
+            get { return _provider.GetMemberByLongName(_contentPropertyName); }
+        }
+
+        override public global::Microsoft.UI.Xaml.Markup.IXamlMember GetMember(string name)
+        {
+            if (_memberNames == null)
+            {
+                return null;
+            }
+            string longName;
+            if (_memberNames.TryGetValue(name, out longName))
+            {
+                return _provider.GetMemberByLongName(longName);
+            }
+            return null;
+        }
+
+        override public object ActivateInstance()
+        {
+            return Activator();
+        }
+
+        override public void AddToMap(object instance, object key, object item)
+        {
+            DictionaryAdd(instance, key, item);
+        }
+
+        override public void AddToVector(object instance, object item)
+        {
+            CollectionAdd(instance, item);
+        }
+
+        override public void RunInitializer()
+        {
+            if (StaticInitializer != null)
+            {
+                StaticInitializer();
+            }
+        }
+
+        override public object CreateFromString(string input)
+        {
+            if (BoxedType != null)
+            {
+                return BoxInstance(BoxedType.CreateFromString(input));
+            }
+
+            if (_enumValues != null)
+            {
+                long value = 0;
+                foreach (string valuePart in input.Split(','))
+                {
+                    string part = valuePart.Trim();
+                    object partValue = null;
+                    long number;
+                    if (_enumValues.TryGetValue(part, out partValue)
+                        || (partValue = FindEnumValueIgnoreCase(part)) != null)
+                    {
+                        value |= global::System.Convert.ToInt64(partValue);
+                    }
+                    else if (long.TryParse(part, out number))
+                    {
+                        value |= number;
+                    }
+                    else
+                    {
+                        throw new global::System.ArgumentException(input, FullName);
+                    }
+                }
+                return global::System.Enum.ToObject(UnderlyingType, value);
+            }
+            throw new global::System.ArgumentException(input, FullName);
+        }
+
+        private object FindEnumValueIgnoreCase(string name)
+        {
+            foreach (var entry in _enumValues)
+            {
+                if (string.Compare(name, entry.Key, global::System.StringComparison.OrdinalIgnoreCase) == 0)
+                {
+                    return entry.Value;
+                }
+            }
+            return null;
+        }
+
+        public Activator Activator { get; set; }
+        public StaticInitializer StaticInitializer { get; set; }
+        public AddToCollection CollectionAdd { get; set; }
+        public AddToDictionary DictionaryAdd { get; set; }
+        public BoxInstanceMethod BoxInstance { get; set; }
+
+        public void SetContentPropertyName(string contentPropertyName)
+        {
+            _contentPropertyName = contentPropertyName;
+        }
+
+        public void SetIsReturnTypeStub()
+        {
+            _isReturnTypeStub = true;
+        }
+
+        public void SetIsLocalType()
+        {
+            _isLocalType = true;
+        }
+
+        public void SetIsMarkupExtension()
+        {
+            _isMarkupExtension = true;
+        }
+
+        public void SetIsBindable()
+        {
+            _isBindable = true;
+        }
+
+        public void SetBoxedType(global::Microsoft.UI.Xaml.Markup.IXamlType boxedType)
+        {
+            _boxedType = boxedType;
+        }
+
+        public object BoxType<T>(object instance) where T : struct
+        {
+            T value = (T)instance;
+            return new global::System.Nullable<T>(value);
+        }
+
+        public void AddMemberName(string shortName)
+        {
+            if(_memberNames == null)
+            {
+                _memberNames =  new global::System.Collections.Generic.Dictionary<string,string>();
+            }
+            _memberNames.Add(shortName, FullName + "." + shortName);
+        }
+
+        public void AddEnumValue(string name, object value)
+        {
+            if (_enumValues == null)
+            {
+                _enumValues = new global::System.Collections.Generic.Dictionary<string, object>();
+            }
+            _enumValues.Add(name, value);
+        }
+    }
+
+    internal class XamlMember : global::Microsoft.UI.Xaml.Markup.IXamlMember
+    {
+        global::WhisperUI.Platform_XamlTypeInfo.XamlTypeInfoProvider _provider;
+        string _name;
+        global::System.Type _declaringType;
+        global::System.Reflection.PropertyInfo _property;
+        global::System.Reflection.MethodInfo _attachedGetter;
+        global::System.Reflection.MethodInfo _attachedSetter;
+
+        public XamlMember(global::WhisperUI.Platform_XamlTypeInfo.XamlTypeInfoProvider provider, string name, global::System.Type declaringType,
+            global::System.Reflection.PropertyInfo property, global::System.Reflection.MethodInfo attachedGetter, global::System.Reflection.MethodInfo attachedSetter)
+        {
+            _provider = provider;
+            _name = name;
+            _declaringType = declaringType;
+            _property = property;
+            _attachedGetter = attachedGetter;
+            _attachedSetter = attachedSetter;
+        }
+
+        public string Name { get { return _name; } }
+
+        public global::Microsoft.UI.Xaml.Markup.IXamlType Type
+        {
+            get { return _provider.GetXamlTypeByType(IsAttachable ? _attachedGetter.ReturnType : _property.PropertyType); }
+        }
+
+        public global::Microsoft.UI.Xaml.Markup.IXamlType TargetType
+        {
+            get { return IsAttachable ? _provider.GetXamlTypeByType(_attachedGetter.GetParameters()[0].ParameterType) : null; }
+        }
+
+        public bool IsAttachable { get { return _property == null; } }
+
+        public bool IsDependencyProperty
+        {
+            get { return _declaringType.GetProperty(_name + "Property", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static) != null; }
+        }
+
+        public bool IsReadOnly
+        {
+            get { return IsAttachable ? _attachedSetter == null : _property.GetSetMethod() == null; }
+        }
+
+        public object GetValue(object instance)
+        {
+            if (IsAttachable)
+            {
+                return _attachedGetter.Invoke(null, new object[] { instance });
+            }
+            return _property.GetValue(instance);
+        }
+
+        public void SetValue(object instance, object value)
+        {
+            if (IsReadOnly)
+            {
+                throw new global::System.InvalidOperationException("Cannot set read-only member " + _name);
+            }
+            if (IsAttachable)
+            {
+                _attachedSetter.Invoke(null, new object[] { instance, value });
+            }
+            else
+            {
+                _property.SetValue(instance, value);
+            }
+        }
     }
 }
 
