@@ -65,18 +65,8 @@ namespace WhisperUI.Platform_XamlTypeInfo
                 {
                     return xamlType;
                 }
-                int typeIndex = LookupTypeIndexByType(type);
-                if(typeIndex != -1)
-                {
-                    xamlType = CreateXamlType(typeIndex);
-                }
-                if (xamlType != null)
-                {
-                    _xamlTypeCacheByName.Add(xamlType.FullName, xamlType);
-                    _xamlTypeCacheByType.Add(xamlType.UnderlyingType, xamlType);
-                }
+                return CreateAndCacheXamlType(LookupTypeIndexByType(type));
             }
-            return xamlType;
         }
 
         public global::Microsoft.UI.Xaml.Markup.IXamlType GetXamlTypeByName(string typeName)
@@ -92,17 +82,19 @@ namespace WhisperUI.Platform_XamlTypeInfo
                 {
                     return xamlType;
                 }
-                int typeIndex = LookupTypeIndexByName(typeName);
-                if(typeIndex != -1)
-                {
-                    xamlType = CreateXamlType(typeIndex);
-                }
-                if (xamlType != null)
-                {
-                    _xamlTypeCacheByName.Add(xamlType.FullName, xamlType);
-                    _xamlTypeCacheByType.Add(xamlType.UnderlyingType, xamlType);
-                }
+                return CreateAndCacheXamlType(LookupTypeIndexByName(typeName));
             }
+        }
+
+        private global::Microsoft.UI.Xaml.Markup.IXamlType CreateAndCacheXamlType(int typeIndex)
+        {
+            if (typeIndex == -1)
+            {
+                return null;
+            }
+            global::Microsoft.UI.Xaml.Markup.IXamlType xamlType = CreateXamlType(typeIndex);
+            _xamlTypeCacheByName.Add(xamlType.FullName, xamlType);
+            _xamlTypeCacheByType.Add(xamlType.UnderlyingType, xamlType);
             return xamlType;
         }
 
