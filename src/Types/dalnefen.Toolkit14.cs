@@ -54,7 +54,7 @@ namespace dalnefen.Toolkit14
 
     public class CollectionItem { }
 
-    public class EpisodeItem : global::dalnefen.Toolkit14.ViewModelBase { }
+    public class EpisodeItem : ViewModelBase { }
 
     public class IdValue
     {
