@@ -2396,7 +2396,7 @@ namespace WhisperUI.Platform_XamlTypeInfo
 
         private void VectorAdd_285_JContainer(global::System.Object instance, global::System.Object item)
         {
-            ((global::System.Collections.Generic.ICollection<global::System.Object>)instance).Add((global::System.Object)item);
+            ((global::Newtonsoft.Json.Linq.JContainer)instance).Add((global::System.Object)item);
         }
 
         private void VectorAdd_307_List(global::System.Object instance, global::System.Object item)

@@ -44,6 +44,10 @@ public class ProviderTests
         Assert.True(type.IsCollection);
         type.AddToVector(collection, item);
         Assert.Same(item, Assert.Single(collection));
+
+        var array = new Newtonsoft.Json.Linq.JArray();
+        _provider.GetXamlType("Newtonsoft.Json.Linq.JContainer").AddToVector(array, new Newtonsoft.Json.Linq.JValue(3));
+        Assert.Equal(3, (int)Assert.Single(array));
     }
 
     [Fact]
